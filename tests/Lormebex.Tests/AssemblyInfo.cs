@@ -1,0 +1,2 @@
+// Mono's WinForms is not thread-safe: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
