@@ -9,6 +9,7 @@ namespace Lormebex
         static void Main()
         {
             Application.EnableVisualStyles();
+            Application.Run(new MainForm());
         }
     }
 }

@@ -419,7 +419,6 @@ namespace Lormebex.MRKolano
             switch (myWiezaR)
             {
                 case 1: render.Write("poprawne");
-                    render.NewLine();
                     break;
                 case 2: render.Font(Render.DefaultUnderlineFont);
                     render.Write("uraz I stopnia - naciągnięcie");
@@ -436,7 +435,7 @@ namespace Lormebex.MRKolano
             }
 
             // Any stored grade makes the first part sentence start with ", ". That includes grade
-            // 1, where a line break has already been written.
+            // 1.
             if (myWiezaR > 0) sep = ", ";
 
             int wiezaCombo = GetInt(ACL_CHECKMAIN);
@@ -580,11 +579,9 @@ namespace Lormebex.MRKolano
                 {
                     render.Write(komentarz);
                 }
-
-                // Only the distal part ends the ligament's line. When the distal part is not
-                // selected, the next heading continues on the same line.
-                render.NewLine();
             }
+            // The ligament's line ends here, whichever parts were ticked.
+            render.NewLine();
 
             render.Write("Więzadło poboczne środkowe: ");
             int myPoboczneS = this.GetInt(MCL_RADIOMAIN);
@@ -594,7 +591,6 @@ namespace Lormebex.MRKolano
             switch (myPoboczneS)
             {
                 case 1: render.Write("poprawne");
-                    render.NewLine();
                     break;
                 case 2: render.Font(Render.DefaultUnderlineFont);
                     render.Write("uraz I stopnia - naciągnięcie");
@@ -741,9 +737,8 @@ namespace Lormebex.MRKolano
                 {
                     render.Write(komentarz);
                 }
-
-                render.NewLine();
             }
+            render.NewLine();
 
             int myWydolnoscRadio = GetInt(WYDALCZYNN_RADIO);
             

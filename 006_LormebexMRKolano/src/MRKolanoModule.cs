@@ -1,6 +1,3 @@
-using Lormebex.Tools;
-using Lormebex.Tools.MyControls;
-
 namespace Lormebex.MRKolano
 {
     /// <summary>

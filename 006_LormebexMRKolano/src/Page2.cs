@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Lormebex.Publikacje_Medyczne;
-using Lormebex.Publikacje_Medyczne.Properties;
 using System.Resources;
 
 namespace Lormebex.MRKolano
@@ -23,10 +21,18 @@ namespace Lormebex.MRKolano
         public System.Windows.Forms.GroupBox groupBoxACL;
         private System.Windows.Forms.CheckBox checkBoxCzescProksymalna;
         private System.Windows.Forms.RadioButton radioButtonurazI;
+        /// <summary>
+        /// This is the default grade and the only ACL grade button with a handler. Radio buttons in
+        /// one group box uncheck each other, so choosing grade I, II or III still reaches code
+        /// through this button's CheckedChanged.
+        /// </summary>
         private System.Windows.Forms.RadioButton radioButtonACLOK;
         /// <summary>
         /// Each segment panel groups the finding checkboxes with their measurement fields, so
         /// enabling or hiding the panel affects the whole row set at once.
+        /// Starts disabled and holds every ACL segment control. Enabled passes down to children, so
+        /// nothing inside can be used while this panel is off, whatever the children's own Enabled
+        /// says.
         /// </summary>
         public System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;
@@ -66,6 +72,10 @@ namespace Lormebex.MRKolano
         private System.Windows.Forms.Label label6;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks3Dl;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks3Sz;
+        /// <summary>
+        /// The misspelled "Prokk" also appears in the handler name wired in InitializeComponent.
+        /// Rename both together, or the designer wiring breaks.
+        /// </summary>
         private System.Windows.Forms.CheckBox checkBoxCzProkkPrzerwCz;
         private System.Windows.Forms.Label label4;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks2Dl;
@@ -78,10 +88,20 @@ namespace Lormebex.MRKolano
         /// <summary>
         /// Free-text comment for this segment, kept public alongside the numeric fields so it can
         /// be collected with them.
+        /// Distal comment box, disabled at start like the other controls it sits beside.
         /// </summary>
         public System.Windows.Forms.TextBox textBoxKomentarzCzDyst;
+        /// <summary>
+        /// Distal finding rows, disabled at start. The rows run top to bottom as swelling,
+        /// fibrillation, partial tear and complete tear. Each row is a checkbox, then a width box
+        /// (Sz) at x 195, then a length box (Dl) at x 318.
+        /// </summary>
         public System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label label14;
+        /// <summary>
+        /// Every measurement box here allows decimals, holds up to 20 characters, starts at "0" and
+        /// starts disabled. Invalid input shows in Tomato, and valid input shows the Window colour.
+        /// </summary>
         public Lormebex.Common.NumericTextBox numericTextBoxCzDyst4Dl;
         public Lormebex.Common.NumericTextBox numericTextBoxCzDyst4Sz;
         private System.Windows.Forms.CheckBox checkBoxCzDystPrzerwCalk;
@@ -97,6 +117,10 @@ namespace Lormebex.MRKolano
         public Lormebex.Common.NumericTextBox numericTextBoxCzDyst1Dl;
         public Lormebex.Common.NumericTextBox numericTextBoxCzDyst1Sz;
         private System.Windows.Forms.CheckBox checkBoxCzDystObrzek;
+        /// <summary>
+        /// This sits outside panel4 but inside panel1, so it can be ticked while the distal rows
+        /// are still disabled. It carries a CheckedChanged handler.
+        /// </summary>
         private System.Windows.Forms.CheckBox checkBoxCzescDystalna;
         private System.Windows.Forms.Label label12;
         /// <summary>
@@ -110,6 +134,10 @@ namespace Lormebex.MRKolano
         /// the injury grade choices.
         /// </summary>
         private System.Windows.Forms.RadioButton radioButtonWydolCzynnNieobecna;
+        /// <summary>
+        /// This is checked by default. Neither competence button has a handler, and the comment box
+        /// below starts enabled.
+        /// </summary>
         private System.Windows.Forms.RadioButton radioButtonWydolCzynnOK;
         private System.Windows.Forms.Label label18;
         public System.Windows.Forms.TextBox textBoxWydolnoscCzynn;
@@ -118,6 +146,7 @@ namespace Lormebex.MRKolano
         /// <summary>
         /// The MCL tab repeats the ACL layout: a grade group, then proximal, middle and distal
         /// segments, each with four checkbox rows and width and length pairs.
+        /// Here each segment comment is a plain TextBox that starts disabled.
         /// </summary>
         public System.Windows.Forms.GroupBox groupBoxMCL;
         private System.Windows.Forms.RadioButton radioButtonMCL_III;
@@ -184,6 +213,10 @@ namespace Lormebex.MRKolano
         public Lormebex.Common.NumericTextBox numericTextBoxMCL_Proks1Dl;
         public Lormebex.Common.NumericTextBox numericTextBoxMCL_Proks1Sz;
         private System.Windows.Forms.CheckBox checkBoxMCL_czProks1;
+        /// <summary>
+        /// The proximal MCL segment checkbox has a handler. The distal and middle segment
+        /// checkboxes have their own handlers too.
+        /// </summary>
         private System.Windows.Forms.CheckBox checkBoxMCL_CzProks;
         private System.Windows.Forms.Label label48;
         public System.Windows.Forms.TextBox textBoxMCL_CzProks;
@@ -193,6 +226,10 @@ namespace Lormebex.MRKolano
         /// same grade choice as long as it shares their container.
         /// </summary>
         private System.Windows.Forms.RadioButton radioButtonMCL_I;
+        /// <summary>
+        /// This is the default MCL grade and, as on the ACL tab, the only grade button wired to a
+        /// handler.
+        /// </summary>
         private System.Windows.Forms.RadioButton radioButtonMCLOK;
 
         /// <summary>
@@ -268,6 +305,7 @@ namespace Lormebex.MRKolano
         /// <summary>
         /// Comment controls are public so the text entered for a segment can be read outside the
         /// page.
+        /// Both comment controls in panel1 start disabled.
         /// </summary>
         public Comment MR_Kol_ACL_Page2_Proks_1;
         public CommentUp MR_Kol_ACL_Page2_Srodk_1;
@@ -275,6 +313,8 @@ namespace Lormebex.MRKolano
         /// <summary>
         /// The controls from MyControls sit on their own tab and are declared here like the
         /// standard ones, so InitializeComponent must create them before use.
+        /// The test tab controls all use Examination "MRKolanoControl", PageIndex 1 and Polish. On
+        /// userLabel1, Description is "Komentarz" while PrintDescription is empty.
         /// </summary>
         private MyControls.UserTextBox userTextBox1;
 

@@ -1,0 +1,4 @@
+namespace Lormebex
+{
+    public delegate void ModulyChanged();
+}

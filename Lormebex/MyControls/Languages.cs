@@ -1,0 +1,7 @@
+namespace MyControls
+{
+    public enum Languages
+    {
+        Polish
+    }
+}

@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+
+namespace MyControls
+{
+    /// <summary>
+    /// A field of a user-defined tab; the exam's XML file says how it prints.
+    /// </summary>
+    public class UserCheckBox : CheckBox
+    {
+        private string description;
+
+        /// <summary>
+        /// The caption on screen.
+        /// </summary>
+        public string Description
+        {
+            get { return description; }
+            set { description = value; Text = value; }
+        }
+
+        public string Examination { get; set; }
+        public Languages Language { get; set; }
+        public int PageIndex { get; set; }
+        public string PrintDescription { get; set; }
+
+        public bool ValueBool
+        {
+            get { return Checked; }
+            set { Checked = value; }
+        }
+
+        public int ValueInt { get; set; }
+        public string ValueString { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+
+namespace Lormebex.Printing
+{
+    public static class FunHelp
+    {
+        /// <summary>
+        /// The closing block shared by the exams: the filled parts only, one per line, with no
+        /// NewLine after the last one. The font is left as it is.
+        /// </summary>
+        public static Render lastPagePrint(Render render, string inneMaterialy, string lekarzeKonsultujacy, string wnioski, string zalecenia)
+        {
+            var parts = new List<string>();
+            if (!string.IsNullOrEmpty(wnioski))
+            {
+                parts.Add("Wnioski: " + wnioski);
+            }
+            if (!string.IsNullOrEmpty(zalecenia))
+            {
+                parts.Add("Zalecenia: " + zalecenia);
+            }
+            if (!string.IsNullOrEmpty(inneMaterialy))
+            {
+                parts.Add("Inne materiały: " + inneMaterialy);
+            }
+            if (!string.IsNullOrEmpty(lekarzeKonsultujacy))
+            {
+                parts.Add("Lekarze konsultujący: " + lekarzeKonsultujacy.Replace("\n", ", "));
+            }
+            for (int i = 0; i < parts.Count; i++)
+            {
+                if (i > 0)
+                {
+                    render.NewLine();
+                }
+                render.Write(parts[i]);
+            }
+            return render;
+        }
+    }
+}
