@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
 
 namespace Lormebex.Printing
 {
@@ -36,6 +38,25 @@ namespace Lormebex.Printing
                 render.Write(parts[i]);
             }
             return render;
+        }
+
+        /// <summary>
+        /// Over the panel's direct-child boxes that are ticked and carry a gestational age in days
+        /// (an int Tag above 0): X = the sum of those days, Y = how many there are; (0, 0) for none.
+        /// </summary>
+        public static Point sumaWeek(Control panel)
+        {
+            int suma = 0, ile = 0;
+            foreach (Control c in panel.Controls)
+            {
+                CheckBox box = c as CheckBox;
+                if (box != null && box.Checked && box.Tag is int && (int)box.Tag > 0)
+                {
+                    suma += (int)box.Tag;
+                    ile++;
+                }
+            }
+            return new Point(suma, ile);
         }
     }
 }

@@ -1,0 +1,6 @@
+namespace Lormebex.Wykresy
+{
+    public class NTWykres : Wykres
+    {
+    }
+}
