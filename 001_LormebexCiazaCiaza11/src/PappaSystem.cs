@@ -6,6 +6,6 @@ namespace Lormebex.Ciaza
     /// </summary>
     public enum PappaSystem
     {
-        BrahmsKryptor = 0
+        Kryptor = 0
     }
 }

@@ -201,7 +201,7 @@ namespace Lormebex.Pappa
             Etykieta(groupBoxBiochemia, "Analizator", 12, 46, 160);
             Pole(groupBoxBiochemia, this.comboBoxAnalizator, "comboBoxAnalizator", 180, 46, 200);
             this.comboBoxAnalizator.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxAnalizator.Items.AddRange(new object[] { "B·R·A·H·M·S KRYPTOR" });
+            this.comboBoxAnalizator.Items.AddRange(new object[] { "Kryptor" });
             this.comboBoxAnalizator.SelectedIndex = 0;
             this.comboBoxAnalizator.SelectedIndexChanged += new EventHandler(RaiseChangeState);
             Pole(groupBoxBiochemia, this.checkBoxPappa, "checkBoxPappa", "PAPP-A", 12, 76, 150);

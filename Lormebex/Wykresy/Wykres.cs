@@ -40,7 +40,7 @@ namespace Lormebex.Wykresy
             using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
             {
                 g.DrawString(tytul, font, Brushes.Black, area.Left + 4, area.Top + 2);
-                Rectangle r = Rectangle.FromLTRB(area.Left + 48, area.Top + 24, area.Right - 16, area.Bottom - 36);
+                Rectangle r = Rectangle.FromLTRB(area.Left + 48, area.Top + 44, area.Right - 16, area.Bottom - 36);
                 if (krzywa.Length == 0 || r.Width <= 0 || r.Height <= 0)
                     return;
                 float minX = Math.Min(0, krzywa.Min(p => p.X)), maxX = krzywa.Max(p => p.X);
@@ -57,7 +57,7 @@ namespace Lormebex.Wykresy
                     g.DrawString((i * maxY / 5).ToString("0"), font, Brushes.Black, area.Left + 14, y - 6);
                 }
                 g.DrawString(opisX, font, Brushes.Black, r.Left + r.Width / 2 - 40, r.Bottom + 16);
-                g.DrawString(opisY, font, Brushes.Black, area.Left + 2, area.Top + 12);
+                g.DrawString(opisY, font, Brushes.Black, area.Left + 2, area.Top + 20);
                 g.DrawLines(Pens.DarkBlue, krzywa.Select(map).ToArray());
                 foreach (Punkt p in punkty)
                 {

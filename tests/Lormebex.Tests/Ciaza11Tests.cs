@@ -263,6 +263,27 @@ namespace Lormebex.Tests
         }
 
         [Fact]
+        public void ConcentrationsBecomeMoMsAndTheLabRiskReplacesTheirLR()
+        {
+            Ciaza11Control c;
+            using (MainForm form = Open(out c))
+            {
+                PrzykladE2(c);
+                Pappa.Pappa p = c.Page7.pappa1;
+                p.dataBadania.Value = new DateTime(2024, 3, 1);
+                p.checkBoxPappa.Checked = p.radioButtonUlPappa.Checked = true;
+                p.pappaUl.Text = "1.5";
+                double mom = Util.calcPappaMom(1.5, 84, 0, false, false, false, false, false, false, true, PappaSystem.Kryptor, 0);
+                Assert.Equal(Math.Round(mom, 3).ToString(CultureInfo.InvariantCulture), p.pappaMom.Text);
+                Assert.Equal(Util.convertRisk2Odds(Util.calcPappa_LR(mom, mom, 84, 0)[0] * Util.calcMaternalRisk_StudyDate(40, 12)[0]).ToString(CultureInfo.InvariantCulture), p.lrT21.Text);
+                p.checkBoxLR.Checked = true;
+                p.lrT21.Text = "120";
+                // (1/120) / (1/60): the lab's risk over the prior.
+                Assert.Equal("0,5", c.Page7.TrisomyLR_Biochemia21.Text);
+            }
+        }
+
+        [Fact]
         public void ReportPrintsTheEntriesAndOnlyTheTickedRisks()
         {
             Ciaza11Control c;
