@@ -159,7 +159,7 @@ namespace Lormebex.Ginekologia
 			this[INNE] = "";
 
 			// The last-period date defaults to today. With OM_RODZAJ_KEY at 1 (date mode), the
-			// cycle-day calculation then counts from the moment the record was created.
+			// cycle-day calculation then counts from the day the record was created.
 			this[OM_KEY] = DateTime.Now;
 			this[OM_TEXT_KEY] = "";
 			this[OM_RODZAJ_KEY] = 1;
@@ -716,7 +716,7 @@ namespace Lormebex.Ginekologia
 					BadanieDataModule badanie = (BadanieDataModule)this[BADANIE_TAB_KEY];
 					DateTime date = (DateTime)badanie[BadanieDataModule.DATA_BADANIA_KEY];
 					
-					TimeSpan span = date.Subtract(GetDateTime(OM_KEY));
+					TimeSpan span = date.Date.Subtract(GetDateTime(OM_KEY).Date);
 					if (span.Days >= 0)
 					{
 						// The day of the last period counts as day 1. For example, a period on the
@@ -1000,6 +1000,7 @@ namespace Lormebex.Ginekologia
 				render.Font(Render.DefaultBoldFont);
 				render.Write("Szyjka macicy");
 				render.Font(Render.DefaultFont);
+				render.NewLine();
 
 				if (GetBool(WYMIARY_OB_KEY))
 				{

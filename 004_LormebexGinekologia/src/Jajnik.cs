@@ -47,9 +47,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new Point(0, 3);
 			this.label1.Name = "label1";
-			this.label1.Size = new Size(64, 16);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "wymiary";
+			this.label1.AutoSize = true;
 			// 
 			// WymiarX
 			// 
@@ -62,9 +62,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label2.Location = new Point(108, 3);
 			this.label2.Name = "label2";
-			this.label2.Size = new Size(32, 16);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "mm x";
+			this.label2.AutoSize = true;
 			// 
 			// WymiarY
 			// 
@@ -77,9 +77,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label3.Location = new Point(186, 3);
 			this.label3.Name = "label3";
-			this.label3.Size = new Size(32, 16);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm x";
+			this.label3.AutoSize = true;
 			// 
 			// WymiarZ
 			// 
@@ -92,17 +92,17 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label4.Location = new Point(264, 3);
 			this.label4.Name = "label4";
-			this.label4.Size = new Size(28, 16);
 			this.label4.TabIndex = 6;
 			this.label4.Text = "mm";
+			this.label4.AutoSize = true;
 			// 
 			// label5
 			// 
 			this.label5.Location = new Point(312, 3);
 			this.label5.Name = "label5";
-			this.label5.Size = new Size(56, 16);
 			this.label5.TabIndex = 7;
 			this.label5.Text = "objętość";
+			this.label5.AutoSize = true;
 			// 
 			// Objetosc
 			// 
@@ -115,17 +115,17 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label6.Location = new Point(420, 3);
 			this.label6.Name = "label6";
-			this.label6.Size = new Size(28, 16);
 			this.label6.TabIndex = 9;
 			this.label6.Text = "cm³";
+			this.label6.AutoSize = true;
 			// 
 			// label7
 			// 
 			this.label7.Location = new Point(0, 31);
 			this.label7.Name = "label7";
-			this.label7.Size = new Size(200, 16);
 			this.label7.TabIndex = 10;
 			this.label7.Text = "opis (budowa, pęcherzyki, zmiany)";
+			this.label7.AutoSize = true;
 			// 
 			// Opis
 			// 

@@ -31,9 +31,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new Point(0, 3);
 			this.label1.Name = "label1";
-			this.label1.Size = new Size(24, 16);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "PI";
+			this.label1.AutoSize = true;
 			// 
 			// PI
 			// 
@@ -46,9 +46,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label2.Location = new Point(96, 3);
 			this.label2.Name = "label2";
-			this.label2.Size = new Size(24, 16);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "RI";
+			this.label2.AutoSize = true;
 			// 
 			// RI
 			// 

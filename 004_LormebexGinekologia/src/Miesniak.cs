@@ -37,9 +37,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label1.Location = new Point(0, 3);
 			this.label1.Name = "label1";
-			this.label1.Size = new Size(72, 16);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "lokalizacja";
+			this.label1.AutoSize = true;
 			// 
 			// Lokalizacja
 			// 
@@ -52,9 +52,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label2.Location = new Point(0, 27);
 			this.label2.Name = "label2";
-			this.label2.Size = new Size(72, 16);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "wymiary";
+			this.label2.AutoSize = true;
 			// 
 			// WymiarX
 			// 
@@ -67,24 +67,24 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label3.Location = new Point(116, 27);
 			this.label3.Name = "label3";
-			this.label3.Size = new Size(32, 16);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm x";
+			this.label3.AutoSize = true;
 			// 
 			// WymiarY
 			// 
-			this.WymiarY.Location = new Point(150, 24);
+			this.WymiarY.Location = new Point(156, 24);
 			this.WymiarY.Name = "WymiarY";
 			this.WymiarY.Size = new Size(40, 20);
 			this.WymiarY.TabIndex = 5;
 			// 
 			// label4
 			// 
-			this.label4.Location = new Point(194, 27);
+			this.label4.Location = new Point(200, 27);
 			this.label4.Name = "label4";
-			this.label4.Size = new Size(28, 16);
 			this.label4.TabIndex = 6;
 			this.label4.Text = "mm";
+			this.label4.AutoSize = true;
 			// 
 			// Miesniak
 			// 

@@ -183,9 +183,10 @@ namespace Lormebex.Ginekologia
 			if(OstatniaMiesiaczka.Enabled) {
 				int pomDzienCyklu=0;
 				try {
-					// Days counts whole days, so the period day itself is cycle day 1: exam on the
-					// 10th, period on the 1st gives 9 days, day 10.
-					TimeSpan pomTS = Opis.DataBadania.Value.Subtract(OstatniaMiesiaczka.Value);
+					// Days counts whole days between the two dates, their time of day left out, so
+					// the period day itself is cycle day 1: exam on the 10th, period on the 1st
+					// gives 9 days, day 10.
+					TimeSpan pomTS = Opis.DataBadania.Value.Date.Subtract(OstatniaMiesiaczka.Value.Date);
 					// A period after the exam date leaves 0. If the subtraction throws, 0 is shown
 					// too.
 					if(pomTS.Days >= 0)

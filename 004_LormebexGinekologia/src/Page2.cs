@@ -180,13 +180,13 @@ namespace Lormebex.Ginekologia
 			// 
 			this.checkBox1.Location = new Point(8, 16);
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new Size(88, 24);
+			this.checkBox1.Size = new Size(96, 24);
 			this.checkBox1.TabIndex = 0;
 			this.checkBox1.Text = "prawidłowy";
 			// 
 			// checkBox2
 			// 
-			this.checkBox2.Location = new Point(100, 16);
+			this.checkBox2.Location = new Point(108, 16);
 			this.checkBox2.Name = "checkBox2";
 			this.checkBox2.Size = new Size(72, 24);
 			this.checkBox2.TabIndex = 1;
@@ -194,33 +194,33 @@ namespace Lormebex.Ginekologia
 			// 
 			// checkBox3
 			// 
-			this.checkBox3.Location = new Point(176, 16);
+			this.checkBox3.Location = new Point(184, 16);
 			this.checkBox3.Name = "checkBox3";
-			this.checkBox3.Size = new Size(96, 24);
+			this.checkBox3.Size = new Size(104, 24);
 			this.checkBox3.TabIndex = 2;
 			this.checkBox3.Text = "nieregularny";
 			// 
 			// checkBox4
 			// 
-			this.checkBox4.Location = new Point(276, 16);
+			this.checkBox4.Location = new Point(292, 16);
 			this.checkBox4.Name = "checkBox4";
-			this.checkBox4.Size = new Size(96, 24);
+			this.checkBox4.Size = new Size(112, 24);
 			this.checkBox4.TabIndex = 3;
 			this.checkBox4.Text = "asymetryczny";
 			// 
 			// label1
 			// 
-			this.label1.Location = new Point(376, 19);
+			this.label1.Location = new Point(408, 19);
 			this.label1.Name = "label1";
-			this.label1.Size = new Size(44, 16);
 			this.label1.TabIndex = 4;
 			this.label1.Text = "uwagi";
+			this.label1.AutoSize = true;
 			// 
 			// Komentarz
 			// 
-			this.Komentarz.Location = new Point(420, 16);
+			this.Komentarz.Location = new Point(448, 16);
 			this.Komentarz.Name = "Komentarz";
-			this.Komentarz.Size = new Size(204, 20);
+			this.Komentarz.Size = new Size(176, 20);
 			this.Komentarz.TabIndex = 5;
 			// 
 			// BudowaGroup
@@ -242,32 +242,32 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton1.Location = new Point(8, 14);
 			this.radioButton1.Name = "radioButton1";
-			this.radioButton1.Size = new Size(88, 24);
+			this.radioButton1.Size = new Size(92, 24);
 			this.radioButton1.TabIndex = 0;
 			this.radioButton1.Text = "prawidłowa";
 			this.radioButton1.Checked = true;
 			// 
 			// MiesniakRadio
 			// 
-			this.MiesniakRadio.Location = new Point(100, 14);
+			this.MiesniakRadio.Location = new Point(104, 14);
 			this.MiesniakRadio.Name = "MiesniakRadio";
-			this.MiesniakRadio.Size = new Size(184, 24);
+			this.MiesniakRadio.Size = new Size(204, 24);
 			this.MiesniakRadio.TabIndex = 1;
 			this.MiesniakRadio.Text = "zmiany ogniskowe (mięśniak)";
 			// 
 			// PodwojnaRadio
 			// 
-			this.PodwojnaRadio.Location = new Point(288, 14);
+			this.PodwojnaRadio.Location = new Point(312, 14);
 			this.PodwojnaRadio.Name = "PodwojnaRadio";
-			this.PodwojnaRadio.Size = new Size(124, 24);
+			this.PodwojnaRadio.Size = new Size(136, 24);
 			this.PodwojnaRadio.TabIndex = 2;
 			this.PodwojnaRadio.Text = "macica podwójna";
 			// 
 			// MiesniakiRadio
 			// 
-			this.MiesniakiRadio.Location = new Point(416, 14);
+			this.MiesniakiRadio.Location = new Point(452, 14);
 			this.MiesniakiRadio.Name = "MiesniakiRadio";
-			this.MiesniakiRadio.Size = new Size(140, 24);
+			this.MiesniakiRadio.Size = new Size(148, 24);
 			this.MiesniakiRadio.TabIndex = 3;
 			this.MiesniakiRadio.Text = "liczne mięśniaki";
 			// 
@@ -371,9 +371,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label2.Location = new Point(242, 7);
 			this.label2.Name = "label2";
-			this.label2.Size = new Size(16, 16);
 			this.label2.TabIndex = 4;
 			this.label2.Text = "x";
+			this.label2.AutoSize = true;
 			// 
 			// WymiaryY
 			// 
@@ -386,9 +386,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label3.Location = new Point(436, 69);
 			this.label3.Name = "label3";
-			this.label3.Size = new Size(68, 16);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "lokalizacja";
+			this.label3.AutoSize = true;
 			// 
 			// Lokalizacja
 			// 
@@ -423,69 +423,69 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label8.Location = new Point(8, 19);
 			this.label8.Name = "label8";
-			this.label8.Size = new Size(120, 16);
+			this.label8.Size = new Size(136, 16);
 			this.label8.TabIndex = 0;
 			this.label8.Text = "długość";
 			// 
 			// Dlugosc
 			// 
-			this.Dlugosc.Location = new Point(128, 16);
+			this.Dlugosc.Location = new Point(144, 16);
 			this.Dlugosc.Name = "Dlugosc";
 			this.Dlugosc.Size = new Size(40, 20);
 			this.Dlugosc.TabIndex = 1;
 			// 
 			// label4
 			// 
-			this.label4.Location = new Point(172, 19);
+			this.label4.Location = new Point(188, 19);
 			this.label4.Name = "label4";
-			this.label4.Size = new Size(40, 16);
 			this.label4.TabIndex = 2;
-			this.label4.Text = "mm  ap";
+			this.label4.Text = "mm   ap";
+			this.label4.AutoSize = true;
 			// 
 			// Ap
 			// 
-			this.Ap.Location = new Point(212, 16);
+			this.Ap.Location = new Point(240, 16);
 			this.Ap.Name = "Ap";
 			this.Ap.Size = new Size(40, 20);
 			this.Ap.TabIndex = 3;
 			// 
 			// label5
 			// 
-			this.label5.Location = new Point(256, 19);
+			this.label5.Location = new Point(284, 19);
 			this.label5.Name = "label5";
-			this.label5.Size = new Size(80, 16);
 			this.label5.TabIndex = 4;
-			this.label5.Text = "mm  szerokość";
+			this.label5.Text = "mm   szerokość";
+			this.label5.AutoSize = true;
 			// 
 			// Szerokosc
 			// 
-			this.Szerokosc.Location = new Point(336, 16);
+			this.Szerokosc.Location = new Point(384, 16);
 			this.Szerokosc.Name = "Szerokosc";
 			this.Szerokosc.Size = new Size(40, 20);
 			this.Szerokosc.TabIndex = 5;
 			// 
 			// label6
 			// 
-			this.label6.Location = new Point(380, 19);
+			this.label6.Location = new Point(428, 19);
 			this.label6.Name = "label6";
-			this.label6.Size = new Size(72, 16);
 			this.label6.TabIndex = 6;
-			this.label6.Text = "mm  objętość";
+			this.label6.Text = "mm   objętość";
+			this.label6.AutoSize = true;
 			// 
 			// Objetosc
 			// 
-			this.Objetosc.Location = new Point(452, 16);
+			this.Objetosc.Location = new Point(520, 16);
 			this.Objetosc.Name = "Objetosc";
 			this.Objetosc.Size = new Size(48, 20);
 			this.Objetosc.TabIndex = 7;
 			// 
 			// label7
 			// 
-			this.label7.Location = new Point(504, 19);
+			this.label7.Location = new Point(572, 19);
 			this.label7.Name = "label7";
-			this.label7.Size = new Size(28, 16);
 			this.label7.TabIndex = 8;
 			this.label7.Text = "cm³";
+			this.label7.AutoSize = true;
 			// 
 			// panel1
 			// 
@@ -500,7 +500,7 @@ namespace Lormebex.Ginekologia
 			this.panel1.Controls.Add(this.label13);
 			this.panel1.Location = new Point(8, 40);
 			this.panel1.Name = "panel1";
-			this.panel1.Size = new Size(520, 24);
+			this.panel1.Size = new Size(616, 24);
 			this.panel1.TabIndex = 9;
 			this.panel1.Visible = false;
 			// 
@@ -508,69 +508,69 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label9.Location = new Point(0, 5);
 			this.label9.Name = "label9";
-			this.label9.Size = new Size(120, 16);
 			this.label9.TabIndex = 0;
 			this.label9.Text = "prawy trzon:    długość";
+			this.label9.AutoSize = true;
 			// 
 			// dlugosc2
 			// 
-			this.dlugosc2.Location = new Point(120, 2);
+			this.dlugosc2.Location = new Point(136, 2);
 			this.dlugosc2.Name = "dlugosc2";
 			this.dlugosc2.Size = new Size(40, 20);
 			this.dlugosc2.TabIndex = 1;
 			// 
 			// label10
 			// 
-			this.label10.Location = new Point(164, 5);
+			this.label10.Location = new Point(180, 5);
 			this.label10.Name = "label10";
-			this.label10.Size = new Size(40, 16);
 			this.label10.TabIndex = 2;
-			this.label10.Text = "mm  ap";
+			this.label10.Text = "mm   ap";
+			this.label10.AutoSize = true;
 			// 
 			// ap2
 			// 
-			this.ap2.Location = new Point(204, 2);
+			this.ap2.Location = new Point(232, 2);
 			this.ap2.Name = "ap2";
 			this.ap2.Size = new Size(40, 20);
 			this.ap2.TabIndex = 3;
 			// 
 			// label11
 			// 
-			this.label11.Location = new Point(248, 5);
+			this.label11.Location = new Point(276, 5);
 			this.label11.Name = "label11";
-			this.label11.Size = new Size(80, 16);
 			this.label11.TabIndex = 4;
-			this.label11.Text = "mm  szerokość";
+			this.label11.Text = "mm   szerokość";
+			this.label11.AutoSize = true;
 			// 
 			// szerokosc2
 			// 
-			this.szerokosc2.Location = new Point(328, 2);
+			this.szerokosc2.Location = new Point(376, 2);
 			this.szerokosc2.Name = "szerokosc2";
 			this.szerokosc2.Size = new Size(40, 20);
 			this.szerokosc2.TabIndex = 5;
 			// 
 			// label12
 			// 
-			this.label12.Location = new Point(372, 5);
+			this.label12.Location = new Point(420, 5);
 			this.label12.Name = "label12";
-			this.label12.Size = new Size(72, 16);
 			this.label12.TabIndex = 6;
-			this.label12.Text = "mm  objętość";
+			this.label12.Text = "mm   objętość";
+			this.label12.AutoSize = true;
 			// 
 			// objetosc2
 			// 
-			this.objetosc2.Location = new Point(444, 2);
+			this.objetosc2.Location = new Point(512, 2);
 			this.objetosc2.Name = "objetosc2";
 			this.objetosc2.Size = new Size(48, 20);
 			this.objetosc2.TabIndex = 7;
 			// 
 			// label13
 			// 
-			this.label13.Location = new Point(496, 5);
+			this.label13.Location = new Point(564, 5);
 			this.label13.Name = "label13";
-			this.label13.Size = new Size(24, 16);
 			this.label13.TabIndex = 8;
 			this.label13.Text = "cm³";
+			this.label13.AutoSize = true;
 			// 
 			// radioButton5
 			// 
@@ -601,15 +601,15 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label14.Location = new Point(8, 333);
 			this.label14.Name = "label14";
-			this.label14.Size = new Size(88, 16);
 			this.label14.TabIndex = 4;
 			this.label14.Text = "echogeniczność";
+			this.label14.AutoSize = true;
 			// 
 			// EchogenPanel
 			// 
 			this.EchogenPanel.Controls.Add(this.radioButton8);
 			this.EchogenPanel.Controls.Add(this.radioButton9);
-			this.EchogenPanel.Location = new Point(96, 328);
+			this.EchogenPanel.Location = new Point(108, 328);
 			this.EchogenPanel.Name = "EchogenPanel";
 			this.EchogenPanel.Size = new Size(208, 24);
 			this.EchogenPanel.TabIndex = 5;
@@ -633,17 +633,17 @@ namespace Lormebex.Ginekologia
 			// 
 			// label15
 			// 
-			this.label15.Location = new Point(316, 333);
+			this.label15.Location = new Point(328, 333);
 			this.label15.Name = "label15";
-			this.label15.Size = new Size(84, 16);
 			this.label15.TabIndex = 6;
 			this.label15.Text = "obrysy trzonu";
+			this.label15.AutoSize = true;
 			// 
 			// ObrysTrzonuPanel
 			// 
 			this.ObrysTrzonuPanel.Controls.Add(this.radioButton10);
 			this.ObrysTrzonuPanel.Controls.Add(this.radioButton11);
-			this.ObrysTrzonuPanel.Location = new Point(400, 328);
+			this.ObrysTrzonuPanel.Location = new Point(420, 328);
 			this.ObrysTrzonuPanel.Name = "ObrysTrzonuPanel";
 			this.ObrysTrzonuPanel.Size = new Size(176, 24);
 			this.ObrysTrzonuPanel.TabIndex = 7;
@@ -677,9 +677,9 @@ namespace Lormebex.Ginekologia
 			// 
 			this.label16.Location = new Point(240, 359);
 			this.label16.Name = "label16";
-			this.label16.Size = new Size(32, 16);
 			this.label16.TabIndex = 9;
 			this.label16.Text = "inne";
+			this.label16.AutoSize = true;
 			// 
 			// InneTekst
 			// 
