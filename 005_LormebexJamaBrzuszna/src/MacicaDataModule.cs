@@ -1,4 +1,3 @@
-using Ginekologia4;
 using Lormebex.Ginekologia;
 using Lormebex.Printing;
 
@@ -192,7 +191,7 @@ namespace Lormebex.JamaBrzuszna
 				this[PLYN_OB_KEY] = page.PlynCheck.Checked;
 				this[PLYN_KEY] = GetRadioData(page.PlynPanel);
 				this[PLYN_SZER_KEY] = page.Plyn.DoubleValue;
-				this[KOMENTARZ_ENDO_KEY] = page.Komentarz.Text;
+				this[KOMENTARZ_ENDO_KEY] = page.KomentarzEndo.Text;
 
 				this[ECHOSTRUKTURA_KEY] = GetRadioData(page.EchostrukturaGroup);
 				this[INNA_ECHOSTRUKTURA_KEY] = page.InnaEchostruktura.Text;

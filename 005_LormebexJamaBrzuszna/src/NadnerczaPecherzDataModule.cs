@@ -158,7 +158,7 @@ namespace Lormebex.JamaBrzuszna
 			if ((val&2) == 2) 
 			{
 				render.Write("Lewe: wielkość ");
-				render.Write(GetDouble(WIELKOSC_LEWE_X_KEY).ToString(INV) + "\u00A0mm x");
+				render.Write(GetDouble(WIELKOSC_LEWE_X_KEY).ToString(INV) + "\u00A0mm\u00A0x\u00A0");
 				render.Write(GetDouble(WIELKOSC_LEWE_Y_KEY).ToString(INV) + "\u00A0mm.");
 			}
 			// The line break is written only when at least one size was printed, so an empty
@@ -230,6 +230,7 @@ namespace Lormebex.JamaBrzuszna
 			if (GetBool(PECHERZCH_KEY))
 			{
 				render.Write("Słabo wypełniony moczem, nie do oceny.");
+				render.NewLine();
 			}
 			else
 			{

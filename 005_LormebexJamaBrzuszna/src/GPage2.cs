@@ -1,0 +1,177 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Lormebex.Common;
+
+namespace Lormebex.JamaBrzuszna
+{
+	/// <summary>
+	/// The gynaecology uterus page with the endometrium, the fluid in the uterine cavity and the echostructure added below it.
+	/// </summary>
+	public class GPage2 : Lormebex.Ginekologia.Page2
+	{
+		public CheckBox checkBoxEndometrium;
+		public GroupBox EndometruimGroup;
+		private RadioButton radioButton1;
+		public NumericTextBox GruboscEndometrium;
+		private Label label1;
+		private RadioButton radioButton2;
+		public CheckBox PlynCheck;
+		public Panel PlynPanel;
+		private RadioButton radioButton3;
+		private RadioButton radioButton4;
+		public NumericTextBox Plyn;
+		private Label label2;
+		private Label label3;
+		public TextBox KomentarzEndo;
+		public GroupBox EchostrukturaGroup;
+		private RadioButton radioButton5;
+		private RadioButton radioButton6;
+		private RadioButton radioButton7;
+		public TextBox InnaEchostruktura;
+
+		public GPage2()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.checkBoxEndometrium = new CheckBox();
+			this.EndometruimGroup = new GroupBox();
+			this.radioButton1 = new RadioButton();
+			this.GruboscEndometrium = new NumericTextBox();
+			this.label1 = new Label();
+			this.radioButton2 = new RadioButton();
+			this.PlynCheck = new CheckBox();
+			this.PlynPanel = new Panel();
+			this.radioButton3 = new RadioButton();
+			this.radioButton4 = new RadioButton();
+			this.Plyn = new NumericTextBox();
+			this.label2 = new Label();
+			this.label3 = new Label();
+			this.KomentarzEndo = new TextBox();
+			this.EchostrukturaGroup = new GroupBox();
+			this.radioButton5 = new RadioButton();
+			this.radioButton6 = new RadioButton();
+			this.radioButton7 = new RadioButton();
+			this.InnaEchostruktura = new TextBox();
+			this.EndometruimGroup.SuspendLayout();
+			this.PlynPanel.SuspendLayout();
+			this.EchostrukturaGroup.SuspendLayout();
+			this.SuspendLayout();
+			this.checkBoxEndometrium.Location = new Point(0, 500);
+			this.checkBoxEndometrium.Name = "checkBoxEndometrium";
+			this.checkBoxEndometrium.Size = new Size(96, 24);
+			this.checkBoxEndometrium.TabIndex = 0;
+			this.checkBoxEndometrium.Text = "Endometrium";
+			// EndometruimGroup
+			this.EndometruimGroup.Controls.Add(this.radioButton1);
+			this.EndometruimGroup.Controls.Add(this.GruboscEndometrium);
+			this.EndometruimGroup.Controls.Add(this.label1);
+			this.EndometruimGroup.Controls.Add(this.radioButton2);
+			this.EndometruimGroup.Location = new Point(0, 526);
+			this.EndometruimGroup.Name = "EndometruimGroup";
+			this.EndometruimGroup.Size = new Size(632, 48);
+			this.EndometruimGroup.TabIndex = 1;
+			this.EndometruimGroup.TabStop = false;
+			this.EndometruimGroup.Text = "Endometrium";
+			this.radioButton1.Location = new Point(8, 16);
+			this.radioButton1.Size = new Size(71, 24);
+			this.radioButton1.TabIndex = 0;
+			this.radioButton1.Text = "grubość";
+			this.GruboscEndometrium.Location = new Point(83, 18);
+			this.GruboscEndometrium.Name = "GruboscEndometrium";
+			this.GruboscEndometrium.Size = new Size(48, 20);
+			this.GruboscEndometrium.TabIndex = 1;
+			this.label1.Location = new Point(135, 18);
+			this.label1.Size = new Size(18, 20);
+			this.label1.TabIndex = 2;
+			this.label1.Text = "mm";
+			this.radioButton2.Location = new Point(157, 16);
+			this.radioButton2.Size = new Size(207, 24);
+			this.radioButton2.TabIndex = 3;
+			this.radioButton2.Text = "linijne o nierównych brzegach";
+			this.PlynCheck.Location = new Point(0, 576);
+			this.PlynCheck.Name = "PlynCheck";
+			this.PlynCheck.Size = new Size(145, 24);
+			this.PlynCheck.TabIndex = 2;
+			this.PlynCheck.Text = "Płyn w jamie macicy";
+			// PlynPanel
+			this.PlynPanel.Controls.Add(this.radioButton3);
+			this.PlynPanel.Controls.Add(this.radioButton4);
+			this.PlynPanel.Location = new Point(149, 576);
+			this.PlynPanel.Name = "PlynPanel";
+			this.PlynPanel.Size = new Size(268, 26);
+			this.PlynPanel.TabIndex = 3;
+			this.radioButton3.Location = new Point(0, 0);
+			this.radioButton3.Size = new Size(133, 24);
+			this.radioButton3.TabIndex = 0;
+			this.radioButton3.Text = "nie stwierdza się";
+			this.radioButton4.Location = new Point(137, 0);
+			this.radioButton4.Size = new Size(127, 24);
+			this.radioButton4.TabIndex = 1;
+			this.radioButton4.Text = "płyn - szerokość";
+			this.Plyn.Location = new Point(421, 578);
+			this.Plyn.Name = "Plyn";
+			this.Plyn.Size = new Size(48, 20);
+			this.Plyn.TabIndex = 4;
+			this.label2.Location = new Point(473, 578);
+			this.label2.Size = new Size(18, 20);
+			this.label2.TabIndex = 5;
+			this.label2.Text = "mm";
+			this.label3.Location = new Point(0, 604);
+			this.label3.Size = new Size(61, 20);
+			this.label3.TabIndex = 6;
+			this.label3.Text = "komentarz";
+			this.KomentarzEndo.Location = new Point(65, 604);
+			this.KomentarzEndo.Name = "KomentarzEndo";
+			this.KomentarzEndo.Size = new Size(560, 20);
+			this.KomentarzEndo.TabIndex = 7;
+			// EchostrukturaGroup
+			this.EchostrukturaGroup.Controls.Add(this.radioButton5);
+			this.EchostrukturaGroup.Controls.Add(this.radioButton6);
+			this.EchostrukturaGroup.Controls.Add(this.radioButton7);
+			this.EchostrukturaGroup.Controls.Add(this.InnaEchostruktura);
+			this.EchostrukturaGroup.Location = new Point(0, 626);
+			this.EchostrukturaGroup.Name = "EchostrukturaGroup";
+			this.EchostrukturaGroup.Size = new Size(442, 48);
+			this.EchostrukturaGroup.TabIndex = 8;
+			this.EchostrukturaGroup.TabStop = false;
+			this.EchostrukturaGroup.Text = "Echostruktura";
+			this.radioButton5.Location = new Point(8, 16);
+			this.radioButton5.Size = new Size(90, 24);
+			this.radioButton5.TabIndex = 0;
+			this.radioButton5.Text = "jednorodna";
+			this.radioButton6.Location = new Point(102, 16);
+			this.radioButton6.Size = new Size(108, 24);
+			this.radioButton6.TabIndex = 1;
+			this.radioButton6.Text = "niejednorodna";
+			this.radioButton7.Location = new Point(214, 16);
+			this.radioButton7.Size = new Size(52, 24);
+			this.radioButton7.TabIndex = 2;
+			this.radioButton7.Text = "inna";
+			this.InnaEchostruktura.Location = new Point(270, 18);
+			this.InnaEchostruktura.Name = "InnaEchostruktura";
+			this.InnaEchostruktura.Size = new Size(164, 20);
+			this.InnaEchostruktura.TabIndex = 3;
+			//
+			// GPage2
+			//
+			this.Controls.Add(this.checkBoxEndometrium);
+			this.Controls.Add(this.EndometruimGroup);
+			this.Controls.Add(this.PlynCheck);
+			this.Controls.Add(this.PlynPanel);
+			this.Controls.Add(this.Plyn);
+			this.Controls.Add(this.label2);
+			this.Controls.Add(this.label3);
+			this.Controls.Add(this.KomentarzEndo);
+			this.Controls.Add(this.EchostrukturaGroup);
+			this.Name = "GPage2";
+			this.Size = new Size(632, 676);
+			this.EndometruimGroup.ResumeLayout(false);
+			this.PlynPanel.ResumeLayout(false);
+			this.EchostrukturaGroup.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+	}
+}
