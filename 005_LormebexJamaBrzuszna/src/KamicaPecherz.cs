@@ -29,23 +29,23 @@ namespace Lormebex.JamaBrzuszna
 			this.label3 = new Label();
 			this.SuspendLayout();
 			this.label1.Location = new Point(0, 0);
-			this.label1.Size = new Size(105, 20);
+			this.label1.Size = new Size(122, 20);
 			this.label1.TabIndex = 0;
 			this.label1.Text = "Kamień: wielkość";
-			this.WielkoscX.Location = new Point(109, 0);
+			this.WielkoscX.Location = new Point(126, 0);
 			this.WielkoscX.Name = "WielkoscX";
 			this.WielkoscX.Size = new Size(48, 20);
 			this.WielkoscX.TabIndex = 1;
-			this.label2.Location = new Point(161, 0);
-			this.label2.Size = new Size(30, 20);
+			this.label2.Location = new Point(178, 0);
+			this.label2.Size = new Size(38, 20);
 			this.label2.TabIndex = 2;
 			this.label2.Text = "mm x";
-			this.WielkoscY.Location = new Point(195, 0);
+			this.WielkoscY.Location = new Point(220, 0);
 			this.WielkoscY.Name = "WielkoscY";
 			this.WielkoscY.Size = new Size(48, 20);
 			this.WielkoscY.TabIndex = 3;
-			this.label3.Location = new Point(247, 0);
-			this.label3.Size = new Size(18, 20);
+			this.label3.Location = new Point(272, 0);
+			this.label3.Size = new Size(24, 20);
 			this.label3.TabIndex = 4;
 			this.label3.Text = "mm";
 			//
@@ -57,7 +57,7 @@ namespace Lormebex.JamaBrzuszna
 			this.Controls.Add(this.WielkoscY);
 			this.Controls.Add(this.label3);
 			this.Name = "KamicaPecherz";
-			this.Size = new Size(277, 22);
+			this.Size = new Size(308, 22);
 			this.ResumeLayout(false);
 		}
 	}

@@ -28,7 +28,7 @@ namespace Lormebex.JamaBrzuszna
 			this.ZmianaSelector.TabIndex = 0;
 			this.ZmianaKrokowa.Location = new Point(8, 36);
 			this.ZmianaKrokowa.Name = "ZmianaKrokowa";
-			this.ZmianaKrokowa.Size = new Size(546, 44);
+			this.ZmianaKrokowa.Size = new Size(554, 44);
 			this.ZmianaKrokowa.TabIndex = 1;
 			//
 			// Page10

@@ -22,14 +22,14 @@ namespace Lormebex.JamaBrzuszna
 			this.SuspendLayout();
 			this.NerkaPrawa.Location = new Point(8, 8);
 			this.NerkaPrawa.Name = "NerkaPrawa";
-			this.NerkaPrawa.Size = new Size(632, 638);
+			this.NerkaPrawa.Size = new Size(632, 660);
 			this.NerkaPrawa.TabIndex = 0;
 			//
 			// Page7
 			//
 			this.Controls.Add(this.NerkaPrawa);
 			this.Name = "Page7";
-			this.Size = new Size(648, 656);
+			this.Size = new Size(648, 678);
 			this.ResumeLayout(false);
 		}
 	}

@@ -22,14 +22,14 @@ namespace Lormebex.JamaBrzuszna
 			this.SuspendLayout();
 			this.NerkaLewa.Location = new Point(8, 8);
 			this.NerkaLewa.Name = "NerkaLewa";
-			this.NerkaLewa.Size = new Size(632, 638);
+			this.NerkaLewa.Size = new Size(632, 660);
 			this.NerkaLewa.TabIndex = 0;
 			//
 			// Page8
 			//
 			this.Controls.Add(this.NerkaLewa);
 			this.Name = "Page8";
-			this.Size = new Size(648, 656);
+			this.Size = new Size(648, 678);
 			this.ResumeLayout(false);
 		}
 	}
