@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The gynaecology uterus page with the endometrium, the fluid in the uterine cavity and the echostructure added below it.
+	/// The gynaecology uterus page with the endometrium, the fluid in the uterine cavity and the
+	/// echostructure added below it.
 	/// </summary>
 	public class GPage2 : Lormebex.Ginekologia.Page2
 	{

@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// Entry panel for one kidney stone: two dimensions in mm and, as check boxes placed directly on the panel, its location.
+	/// Entry panel for one kidney stone: two dimensions in mm and, as check boxes placed directly
+	/// on the panel, its location.
 	/// </summary>
 	public class Kamien : UserControl
 	{

@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// One kidney: size, dimensions, borders, echogenicity, focal and perirenal lesions, the central echo with its stones, an accessory kidney and a comment.
+	/// One kidney: size, dimensions, borders, echogenicity, focal and perirenal lesions, the
+	/// central echo with its stones, an accessory kidney and a comment.
 	/// </summary>
 	public class Nerka : UserControl
 	{

@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The gallbladder page: state after cholecystectomy, size, wall, surroundings, contents with their stones or lesions, and the conclusions.
+	/// The gallbladder page: state after cholecystectomy, size, wall, surroundings, contents with
+	/// their stones or lesions, and the conclusions.
 	/// </summary>
 	public class Page13 : UserControl
 	{

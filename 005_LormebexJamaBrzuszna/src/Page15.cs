@@ -1,11 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Lormebex.Common;
 
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The urinary bladder page: filling, findings, focal lesions, a comment and the recommendations.
+	/// The urinary bladder page: filling, findings, focal lesions, a comment and the
+	/// recommendations.
 	/// </summary>
 	public class Page15 : UserControl
 	{

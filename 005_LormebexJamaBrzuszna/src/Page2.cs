@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The first liver page: size, outline, echogenicity, vessels, bile ducts, caudate lobe, surroundings and hilum.
+	/// The first liver page: size, outline, echogenicity, vessels, bile ducts, caudate lobe,
+	/// surroundings and hilum.
 	/// </summary>
 	public class Page2 : UserControl
 	{

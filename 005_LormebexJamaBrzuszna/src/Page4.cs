@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The pancreas page: visibility, size, echogenicity, outline, the pancreatic duct, focal lesions and the conclusions.
+	/// The pancreas page: visibility, size, echogenicity, outline, the pancreatic duct, focal
+	/// lesions and the conclusions.
 	/// </summary>
 	public class Page4 : UserControl
 	{

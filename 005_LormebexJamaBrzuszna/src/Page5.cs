@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The spleen page: removal, size, echogenicity, focal lesions, hilum, accessory spleen and the conclusions.
+	/// The spleen page: removal, size, echogenicity, focal lesions, hilum, accessory spleen and the
+	/// conclusions.
 	/// </summary>
 	public class Page5 : UserControl
 	{

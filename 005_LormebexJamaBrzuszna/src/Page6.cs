@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The retroperitoneum page: abdominal aorta, inferior vena cava, the origins of the great vessels and the retroperitoneal space.
+	/// The retroperitoneum page: abdominal aorta, inferior vena cava, the origins of the great
+	/// vessels and the retroperitoneal space.
 	/// </summary>
 	public class Page6 : UserControl
 	{

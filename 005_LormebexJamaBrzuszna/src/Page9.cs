@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// The adrenals page: the adrenal fields, the size of each adrenal, and the fluid and solid lesions.
+	/// The adrenals page: the adrenal fields, the size of each adrenal, and the fluid and solid
+	/// lesions.
 	/// </summary>
 	public class Page9 : UserControl
 	{

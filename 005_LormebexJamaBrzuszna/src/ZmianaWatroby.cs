@@ -5,7 +5,8 @@ using Lormebex.Common;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// Entry panel for one liver lesion: shape, dimensions, location down to the segment, halo sign and echogenicity.
+	/// Entry panel for one liver lesion: shape, dimensions, location down to the segment, halo sign
+	/// and echogenicity.
 	/// </summary>
 	public class ZmianaWatroby : UserControl
 	{
