@@ -1050,12 +1050,11 @@ namespace Rejestrator
 					// generating a new one. The thumbnail bitmap is saved under that bare path,
 					// and the list item points to the same name with ".avi" appended.
 					path = filenameGenerator.Path;
+					Im.Save(path, ImageFormat.Bmp);
 					imageListVideo.Images.Add(Im);
 					listViewVideo.Items.Add("", imageListVideo.Images.Count - 1);
 					listViewVideo.Items[imageListVideo.Images.Count - 1].Tag = path + ".avi";
 					listViewVideo.EnsureVisible(imageListVideo.Images.Count - 1);
-
-					Im.Save(path, ImageFormat.Bmp);
 
 					video videoForm = new video();
 					videoForm.label1.Text = "Zapis Klipu Zakończony";

@@ -1,0 +1,10 @@
+namespace Lormebex.Common
+{
+    /// <summary>
+    /// The look of an XPButton.
+    /// </summary>
+    public enum XPStyle
+    {
+        Default
+    }
+}
