@@ -414,6 +414,7 @@ namespace Rejestrator
 			this.listViewPict.Alignment = System.Windows.Forms.ListViewAlignment.Left;
 			this.listViewPict.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader1});
+			this.listViewPict.FullRowSelect = true;
 			this.listViewPict.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
 			this.listViewPict.HideSelection = false;
 			this.listViewPict.LargeImageList = this.imageListPict;
@@ -502,6 +503,7 @@ namespace Rejestrator
 			this.listViewVideo.Alignment = System.Windows.Forms.ListViewAlignment.Left;
 			this.listViewVideo.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader2});
+			this.listViewVideo.FullRowSelect = true;
 			this.listViewVideo.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
 			this.listViewVideo.HideSelection = false;
 			this.listViewVideo.Location = new System.Drawing.Point(368, 24);

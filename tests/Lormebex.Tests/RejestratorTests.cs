@@ -108,7 +108,7 @@ namespace Lormebex.Tests
         }
 
         [Fact]
-        public void ClipRecordsUntilItsTimeLimitAndIsListed()
+        public void ClipsRecordUntilTheirTimeLimitAndAreListed()
         {
             using (Form1 form = Start())
             {
@@ -126,6 +126,11 @@ namespace Lormebex.Tests
                 Assert.Equal(54 + 352 * 288 * 3, new FileInfo(InFolder("rej0001")).Length);
                 PumpUntil(() => record.Text == "Zapisz Klip");
                 Assert.Equal("0 : 00 : 00", Get<Label>(form, "label5").Text);
+
+                // A second clip, its thumbnail added to a list that already shows one.
+                record.PerformClick();
+                PumpUntil(() => list.Items.Count == 2);
+                Assert.Equal(InFolder("rej0002.avi"), list.Items[1].Tag);
             }
         }
 
