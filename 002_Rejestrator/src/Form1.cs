@@ -414,6 +414,7 @@ namespace Rejestrator
 			this.listViewPict.Alignment = System.Windows.Forms.ListViewAlignment.Left;
 			this.listViewPict.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader1});
+			this.listViewPict.FullRowSelect = true;
 			this.listViewPict.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
 			this.listViewPict.HideSelection = false;
 			this.listViewPict.LargeImageList = this.imageListPict;
@@ -502,6 +503,7 @@ namespace Rejestrator
 			this.listViewVideo.Alignment = System.Windows.Forms.ListViewAlignment.Left;
 			this.listViewVideo.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader2});
+			this.listViewVideo.FullRowSelect = true;
 			this.listViewVideo.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
 			this.listViewVideo.HideSelection = false;
 			this.listViewVideo.Location = new System.Drawing.Point(368, 24);
@@ -1050,12 +1052,11 @@ namespace Rejestrator
 					// generating a new one. The thumbnail bitmap is saved under that bare path,
 					// and the list item points to the same name with ".avi" appended.
 					path = filenameGenerator.Path;
+					Im.Save(path, ImageFormat.Bmp);
 					imageListVideo.Images.Add(Im);
 					listViewVideo.Items.Add("", imageListVideo.Images.Count - 1);
 					listViewVideo.Items[imageListVideo.Images.Count - 1].Tag = path + ".avi";
 					listViewVideo.EnsureVisible(imageListVideo.Images.Count - 1);
-
-					Im.Save(path, ImageFormat.Bmp);
 
 					video videoForm = new video();
 					videoForm.label1.Text = "Zapis Klipu Zakończony";
