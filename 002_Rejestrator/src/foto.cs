@@ -8,7 +8,7 @@ namespace Rejestrator
 	/// </summary>
 	public class foto : Form
 	{
-		private Label label1;
+		public Label label1;
 		private Timer timer1;
 
 		public foto()

@@ -1,105 +1,14 @@
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace Lormebex.Ginekologia
 {
 	/// <summary>
-	/// Editor of one cervical lesion of the list on Page3: location and two dimensions
-	/// (ZmianaSzyjkiDataModule).
+	/// Editor of one cervical lesion of the list on Page3: location and two dimensions, as the
+	/// fibroid editor (ZmianaSzyjkiDataModule).
 	/// </summary>
-	public class ZmianaSzyjki : UserControl
+	public class ZmianaSzyjki : Miesniak
 	{
-		private Label label1;
-		public TextBox Lokalizacja;
-		private Label label2;
-		public Lormebex.Common.NumericTextBox WymiarX;
-		private Label label3;
-		public Lormebex.Common.NumericTextBox WymiarY;
-		private Label label4;
-
 		public ZmianaSzyjki()
 		{
-			InitializeComponent();
-		}
-
-		#region Component Designer generated code
-		private void InitializeComponent()
-		{
-			this.label1 = new Label();
-			this.Lokalizacja = new TextBox();
-			this.label2 = new Label();
-			this.WymiarX = new Lormebex.Common.NumericTextBox();
-			this.label3 = new Label();
-			this.WymiarY = new Lormebex.Common.NumericTextBox();
-			this.label4 = new Label();
-			this.SuspendLayout();
-			// 
-			// label1
-			// 
-			this.label1.Location = new Point(0, 3);
-			this.label1.Name = "label1";
-			this.label1.TabIndex = 0;
-			this.label1.Text = "lokalizacja";
-			this.label1.AutoSize = true;
-			// 
-			// Lokalizacja
-			// 
-			this.Lokalizacja.Location = new Point(72, 0);
-			this.Lokalizacja.Name = "Lokalizacja";
-			this.Lokalizacja.Size = new Size(300, 20);
-			this.Lokalizacja.TabIndex = 1;
-			// 
-			// label2
-			// 
-			this.label2.Location = new Point(0, 27);
-			this.label2.Name = "label2";
-			this.label2.TabIndex = 2;
-			this.label2.Text = "wymiary";
-			this.label2.AutoSize = true;
-			// 
-			// WymiarX
-			// 
-			this.WymiarX.Location = new Point(72, 24);
-			this.WymiarX.Name = "WymiarX";
-			this.WymiarX.Size = new Size(40, 20);
-			this.WymiarX.TabIndex = 3;
-			// 
-			// label3
-			// 
-			this.label3.Location = new Point(116, 27);
-			this.label3.Name = "label3";
-			this.label3.TabIndex = 4;
-			this.label3.Text = "mm x";
-			this.label3.AutoSize = true;
-			// 
-			// WymiarY
-			// 
-			this.WymiarY.Location = new Point(156, 24);
-			this.WymiarY.Name = "WymiarY";
-			this.WymiarY.Size = new Size(40, 20);
-			this.WymiarY.TabIndex = 5;
-			// 
-			// label4
-			// 
-			this.label4.Location = new Point(200, 27);
-			this.label4.Name = "label4";
-			this.label4.TabIndex = 6;
-			this.label4.Text = "mm";
-			this.label4.AutoSize = true;
-			// 
-			// ZmianaSzyjki
-			// 
-			this.Controls.Add(this.label1);
-			this.Controls.Add(this.Lokalizacja);
-			this.Controls.Add(this.label2);
-			this.Controls.Add(this.WymiarX);
-			this.Controls.Add(this.label3);
-			this.Controls.Add(this.WymiarY);
-			this.Controls.Add(this.label4);
 			this.Name = "ZmianaSzyjki";
-			this.Size = new Size(376, 48);
-			this.ResumeLayout(false);
 		}
-		#endregion
 	}
 }

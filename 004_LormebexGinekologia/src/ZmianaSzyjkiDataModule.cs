@@ -1,37 +1,15 @@
 using Lormebex.Printing;
-using System.Windows.Forms;
 
 namespace Lormebex.Ginekologia
 {
 	/// <summary>
-	/// One cervical lesion of the list: location and two dimensions.
+	/// One cervical lesion of the list: location and two dimensions, the keys of a fibroid.
 	/// </summary>
-	public class ZmianaSzyjkiDataModule : AbstractDataModule
+	public class ZmianaSzyjkiDataModule : MiesniakDataModule
 	{
-		public static readonly string LOK_KEY = "lok";
-		public static readonly string WYM_X_KEY = "wymx";
-		public static readonly string WYM_Y_KEY = "wymy";
 		public ZmianaSzyjkiDataModule()
 		{
 			name="ZmianaSzyjki";
-		}
-
-		public override void Initialize() {
-			base.Initialize();
-			this[LOK_KEY]="";
-			this[WYM_X_KEY] = 0.0;
-			this[WYM_Y_KEY] = 0.0;
-		}
-
-		public override DataMap GetDataMap(Control control) {
-			DataMap map = new DataMap(this);
-			if(control is ZmianaSzyjki) {
-				ZmianaSzyjki zs = (control as ZmianaSzyjki);
-				map.Register(LOK_KEY, zs.Lokalizacja, typeof(string));
-				map.Register(WYM_X_KEY, zs.WymiarX, typeof(double));
-				map.Register(WYM_Y_KEY, zs.WymiarY, typeof(double));
-			}
-			return map;
 		}
 
 		public override Render FillRender(Render render) {
