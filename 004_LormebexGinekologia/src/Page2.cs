@@ -23,7 +23,7 @@ namespace Lormebex.Ginekologia
 		public RadioButton MiesniakiRadio;
 		private RadioButton radioButton2;
 		public TextBox Inne;
-		public GroupBox groupBoxMiesniaki;
+		private GroupBox groupBoxMiesniaki;
 		public Lormebex.ItemSelector MiesniakSelector;
 		public Lormebex.Ginekologia.Miesniak Miesniak;
 		public CheckBox Najwiekszy;

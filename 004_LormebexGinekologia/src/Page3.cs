@@ -9,7 +9,7 @@ namespace Lormebex.Ginekologia
 	/// </summary>
 	public class Page3 : UserControl
 	{
-		public GroupBox groupBoxSzyjka;
+		private GroupBox groupBoxSzyjka;
 		public CheckBox WymiaryCheck;
 		public Lormebex.Common.NumericTextBox WymX;
 		private Label label1;
@@ -30,7 +30,7 @@ namespace Lormebex.Ginekologia
 		public CheckBox ObecnySluzCheck;
 		public CheckBox szyjka2;
 		private CheckBox checkBox1;
-		public GroupBox groupBoxPrzeplywy;
+		private GroupBox groupBoxPrzeplywy;
 		private Label label7;
 		private Label label8;
 		public Lormebex.Common.NumericTextBox PrawaPI;
@@ -499,30 +499,30 @@ namespace Lormebex.Ginekologia
 			// 
 			this.radioButton3.Location = new Point(0, 2);
 			this.radioButton3.Name = "radioButton3";
-			this.radioButton3.Size = new Size(120, 24);
+			this.radioButton3.Size = new Size(136, 24);
 			this.radioButton3.TabIndex = 0;
 			this.radioButton3.Text = "typu obwodowego";
 			this.radioButton3.Checked = true;
 			// 
 			// radioButton4
 			// 
-			this.radioButton4.Location = new Point(120, 2);
+			this.radioButton4.Location = new Point(136, 2);
 			this.radioButton4.Name = "radioButton4";
-			this.radioButton4.Size = new Size(120, 24);
+			this.radioButton4.Size = new Size(136, 24);
 			this.radioButton4.TabIndex = 1;
 			this.radioButton4.Text = "typu centralnego";
 			// 
 			// radioButton5
 			// 
-			this.radioButton5.Location = new Point(240, 2);
+			this.radioButton5.Location = new Point(272, 2);
 			this.radioButton5.Name = "radioButton5";
-			this.radioButton5.Size = new Size(116, 24);
+			this.radioButton5.Size = new Size(136, 24);
 			this.radioButton5.TabIndex = 2;
 			this.radioButton5.Text = "typu mieszanego";
 			// 
 			// radioButton6
 			// 
-			this.radioButton6.Location = new Point(356, 2);
+			this.radioButton6.Location = new Point(0, 28);
 			this.radioButton6.Name = "radioButton6";
 			this.radioButton6.Size = new Size(52, 24);
 			this.radioButton6.TabIndex = 3;
@@ -530,9 +530,9 @@ namespace Lormebex.Ginekologia
 			// 
 			// InneMyoZmiany
 			// 
-			this.InneMyoZmiany.Location = new Point(0, 30);
+			this.InneMyoZmiany.Location = new Point(56, 30);
 			this.InneMyoZmiany.Name = "InneMyoZmiany";
-			this.InneMyoZmiany.Size = new Size(408, 20);
+			this.InneMyoZmiany.Size = new Size(352, 20);
 			this.InneMyoZmiany.TabIndex = 4;
 			// 
 			// Page3
