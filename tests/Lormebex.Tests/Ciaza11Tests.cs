@@ -33,13 +33,13 @@ namespace Lormebex.Tests
         /// <summary>
         /// The exam opened from the main window for a woman born 1984-03-01, dated 2024-03-01.
         /// </summary>
-        private static MainForm Open(out Ciaza11Control c)
+        private static MainForm Open(out Ciaza11Control c, string pesel = "84030112345")
         {
             MainForm form = new MainForm();
             form.Show();
             Find<TextBox>(form, "textBoxNazwisko").Text = "Anna Nowicka";
             Find<DateTimePicker>(form, "dateTimePickerUrodzenia").Value = new DateTime(1984, 3, 1);
-            Find<TextBox>(form, "textBoxPesel").Text = "84030112345";
+            Find<TextBox>(form, "textBoxPesel").Text = pesel;
             ListBox list = Find<ListBox>(form, "listBoxBadania");
             list.SelectedIndex = list.Items.IndexOf("Ciąża 11-14 tygodni");
             Find<Button>(form, "buttonOtworz").PerformClick();
@@ -82,6 +82,18 @@ namespace Lormebex.Tests
                     ((TabControl)c.Controls[0]).TabPages.Cast<TabPage>().Select(t => t.Text));
                 Assert.StartsWith("1:", c.Page7.TrisomyRiskMaT21.Text);
                 Assert.False(c.Page1.checkBoxCiazaMnoga.Checked);
+            }
+        }
+
+        [Fact]
+        public void TrisomyTabTakesTheSmokerFromThePatientAndListsTheReferences()
+        {
+            Ciaza11Control c;
+            using (MainForm form = Open(out c, "84030112345;;;;T"))
+            {
+                Pokaz(c, "Trisomia");
+                Assert.True(c.Page7.pappa1.checkBoxSmoker.Checked);
+                Assert.StartsWith("Piśmiennictwo\n[1] Morris", Find<Label>(c.Page7, "label8").Text);
             }
         }
 
