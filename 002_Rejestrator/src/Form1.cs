@@ -1052,6 +1052,7 @@ namespace Rejestrator
 					// generating a new one. The thumbnail bitmap is saved under that bare path,
 					// and the list item points to the same name with ".avi" appended.
 					path = filenameGenerator.Path;
+					// Saved before it goes into the list: under Mono, saving it after the image list has drawn it crashes libgdiplus.
 					Im.Save(path, ImageFormat.Bmp);
 					imageListVideo.Images.Add(Im);
 					listViewVideo.Items.Add("", imageListVideo.Images.Count - 1);

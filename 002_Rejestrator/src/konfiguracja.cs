@@ -34,12 +34,7 @@ namespace Rejestrator
 			InitializeComponent();
 
 			Config config = owner.config;
-			string video = config.video;
-			if (video == "")
-				foreach (string name in owner.VIDEONAME)
-					if (video == "" && Array.Exists(DsDevice.GetDevicesOfCat(FilterCategory.VideoInputDevice), d => d.Name == name))
-						video = name;
-			Wypelnij(comboBoxVideo, FilterCategory.VideoInputDevice, video);
+			Wypelnij(comboBoxVideo, FilterCategory.VideoInputDevice, config.video != "" ? config.video : (string)owner.VIDEONAME[0]);
 			comboBoxAudio.Items.Add("");
 			Wypelnij(comboBoxAudio, FilterCategory.AudioInputDevice, config.audio);
 			Wypelnij(comboBoxVideoComp, FilterCategory.VideoCompressorCategory, config.videoComp != "" ? config.videoComp : owner.VIDEOCOMPRESSNAME);

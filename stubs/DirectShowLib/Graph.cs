@@ -275,8 +275,7 @@ namespace DirectShowLib
             CaptureDevice device = pSource as CaptureDevice;
             if (device == null)
                 return 0;
-            // The grabber may come as the middle filter (then the renderer is the preview) or as the renderer.
-            SampleGrabber grabber = (pfCompressor as SampleGrabber) ?? (pfRenderer as SampleGrabber);
+            SampleGrabber grabber = pfCompressor as SampleGrabber;
             FileWriter writer = pfRenderer as FileWriter;
             if (grabber != null)
             {
