@@ -66,6 +66,8 @@ namespace Lormebex
             set { allowAddrRemove = plusButton.Visible = minusButton.Visible = value; }
         }
 
+        public event EventHandler AfterMove;
+
         public ItemSelector NextSelector { get; set; }
         public Control ChildControl { get; set; }
         public Type ChildDataType { get; set; }
@@ -110,6 +112,7 @@ namespace Lormebex
                 s.CurrentItem = s.MaxItems;
                 s.LoadEntry();
             }
+            ring.ForEach(s => s.AfterMove?.Invoke(s, EventArgs.Empty));
         }
 
         /// <summary>
@@ -133,6 +136,7 @@ namespace Lormebex
                 s.CurrentItem = Math.Min(p, s.MaxItems);
                 s.LoadEntry();
             }
+            ring.ForEach(s => s.AfterMove?.Invoke(s, EventArgs.Empty));
         }
 
         private void MoveTo(int t)
@@ -146,6 +150,7 @@ namespace Lormebex
                 s.CurrentItem = Math.Min(t, s.MaxItems);
                 s.LoadEntry();
             }
+            ring.ForEach(s => s.AfterMove?.Invoke(s, EventArgs.Empty));
         }
 
         /// <summary>

@@ -51,10 +51,11 @@ namespace Lormebex.Ciaza.Ciaza11
 
         this.Page3.CRL.TextChanged += new System.EventHandler(CRL_TextChanged);
         // The three embryo selectors form a ring Page3 → Page5 → Page7 → Page3, so they all move
-        // together.
+        // together; once all three show the new embryo, its risks are calculated.
         this.Page3.ZarodekSelector.NextSelector = this.Page5.Zarodek2Selector;
         this.Page5.Zarodek2Selector.NextSelector = this.Page7.ZarodekSelector;
         this.Page7.ZarodekSelector.NextSelector = this.Page3.ZarodekSelector;
+        this.Page7.ZarodekSelector.AfterMove += new EventHandler(calcTrisomiaButton);
 
         // Gestational age and these Page3 checkboxes rerun the CRL due-date calculation.
         this.Page1.WiekCiazowy.TextChanged += new System.EventHandler(this.CRL_TextChanged);

@@ -120,6 +120,48 @@ namespace Lormebex.Tests
             }
         }
 
+        private static string[] Ryzyka(Page7 p)
+        {
+            return typeof(Page7).GetFields().Where(f => f.Name.StartsWith("Trisomy")).Select(f => ((TextBox)f.GetValue(p)).Text).ToArray();
+        }
+
+        /// <summary>
+        /// Trisomia's "&lt;" shows embryo 1 the LR rows and risks that Ocena zarodka's selector shows it,
+        /// and the report prints each embryo's own.
+        /// </summary>
+        [Fact]
+        public void EveryEmbryoSelectorShowsAndPrintsTheRisksOfTheEmbryoShown()
+        {
+            Ciaza11Control c;
+            using (MainForm form = Open(out c))
+            {
+                c.Page1.checkBoxCiazaMnoga.Checked = true;
+                c.Page3.CRL.Text = "62";
+                c.Page3.NT.Text = "1.8";
+                c.Page3.KoszNosowaCheck.Checked = c.Page3.radioButton4.Checked = true;
+                c.Page3.ZarodekSelector.PlusButton_Click(null, null);
+                c.Page3.CRL.Text = "70";
+                c.Page3.NT.Text = "2.1";
+                c.Page3.KoszNosowaCheck.Checked = c.Page3.radioButton3.Checked = c.Page3.radioButton10.Checked = true;
+                c.Page5.checkBoxZastawkaTrojdzielna.Checked = c.Page5.radioZastawkaTrojNieprawidlowa.Checked = true;
+                Pokaz(c, "Trisomia");
+                c.Page7.CheckBoxRyzykoTRisomi.Checked = c.Page7.checkBox7.Checked = c.Page7.chWywiadT21.Checked = true;
+                string[] drugi = Ryzyka(c.Page7);
+                string suma2 = c.Page7.TrisomyRiskSumT21.Text;
+
+                c.Page7.ZarodekSelector.LeftButton_Click(null, null);
+                string[] pierwszy = Ryzyka(c.Page7);
+                string wydruk = form.CreateRender().Text;
+                c.Page3.ZarodekSelector.RightButton_Click(null, null);
+                Assert.Equal(drugi, Ryzyka(c.Page7));
+                c.Page3.ZarodekSelector.LeftButton_Click(null, null);
+                Assert.Equal(pierwszy, Ryzyka(c.Page7));
+                Assert.NotEqual(drugi, pierwszy);
+                Assert.Contains("Zarodek 1\nRyzyko kombinowane trisomii 21: " + c.Page7.TrisomyRiskSumT21.Text
+                    + "\nZarodek 2\nRyzyko kombinowane trisomii 21: " + suma2 + "\n", wydruk);
+            }
+        }
+
         [Fact]
         public void BirthsEnableThePreviousPregnancyFields()
         {
