@@ -106,13 +106,8 @@ namespace Lormebex
             ring.ForEach(s => s.SaveEntry());
             foreach (DataList list in Lists(ring))
                 list.Add(list.NewEntry());
-            foreach (ItemSelector s in ring)
-            {
-                s.MaxItems = s.DataList != null ? s.DataList.Count : s.MaxItems;
-                s.CurrentItem = s.MaxItems;
-                s.LoadEntry();
-            }
-            ring.ForEach(s => s.AfterMove?.Invoke(s, EventArgs.Empty));
+            ring.ForEach(s => s.MaxItems = s.DataList != null ? s.DataList.Count : s.MaxItems);
+            Show(ring, s => s.MaxItems);
         }
 
         /// <summary>
@@ -130,13 +125,8 @@ namespace Lormebex
                 if (p <= list.Count)
                     list.RemoveAt(p);
             }
-            foreach (ItemSelector s in ring)
-            {
-                s.MaxItems = s.DataList != null ? s.DataList.Count : s.MaxItems - 1;
-                s.CurrentItem = Math.Min(p, s.MaxItems);
-                s.LoadEntry();
-            }
-            ring.ForEach(s => s.AfterMove?.Invoke(s, EventArgs.Empty));
+            ring.ForEach(s => s.MaxItems = s.DataList != null ? s.DataList.Count : s.MaxItems - 1);
+            Show(ring, s => Math.Min(p, s.MaxItems));
         }
 
         private void MoveTo(int t)
@@ -145,9 +135,17 @@ namespace Lormebex
                 return;
             List<ItemSelector> ring = Ring();
             ring.ForEach(s => s.SaveEntry());
+            Show(ring, s => Math.Min(t, s.MaxItems));
+        }
+
+        /// <summary>
+        /// Each selector of the ring shows its entry item(s); once all of them do, each raises AfterMove.
+        /// </summary>
+        private static void Show(List<ItemSelector> ring, Func<ItemSelector, int> item)
+        {
             foreach (ItemSelector s in ring)
             {
-                s.CurrentItem = Math.Min(t, s.MaxItems);
+                s.CurrentItem = item(s);
                 s.LoadEntry();
             }
             ring.ForEach(s => s.AfterMove?.Invoke(s, EventArgs.Empty));
