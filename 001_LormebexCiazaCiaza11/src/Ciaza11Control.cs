@@ -315,11 +315,11 @@ namespace Lormebex.Ciaza.Ciaza11
         {
             string value = Page4.DlugoscSzyjki.Text;
 
-            // An empty text clears nothing and leaves the previous point. Text that is not an
-            // invariant-culture number makes double.Parse throw.
-            if (!value.Equals(""))
+            // An empty text, or text that is not (yet) an invariant-culture number, clears nothing
+            // and leaves the previous point.
+            double xValue;
+            if (!value.Equals("") && double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out xValue))
             {
-                double xValue = double.Parse(value, CultureInfo.InvariantCulture);
                 double yValue = Page6.WykresRisk.getVal(xValue);
 
                 Lormebex.Wykresy.Wykres graph = Page6.WykresRisk;
@@ -1444,31 +1444,32 @@ namespace Lormebex.Ciaza.Ciaza11
 
             // Staged rule: when maternal age and NT alone already give odds above 1:100, every
             // later ratio for T21 is set to the neutral marker. When age, NT and biochemistry give
-            // odds above 1:50, only the ultrasound markers after biochemistry are neutralised.
+            // odds above 1:50, only the ultrasound markers after biochemistry are neutralised. The
+            // products are taken as absolute values, because a clipped ratio is stored negative.
             if (!double.IsInfinity(mix_NT[0]*prior[0]) && Util.convertRisk2Odds(
-                   mix_NT[0]*prior[0]) < 100)
+                   Math.Abs(mix_NT[0]*prior[0])) < 100)
                 CutOff(0, 1,  PP1_Biochemistry, DVRisks, FHRRisks, lr,
                 tricuspidValveRisk, minorMarkersRisk);
             if (!double.IsInfinity(mix_NT[0] * prior[0]*PP1_Biochemistry[0]) && Util.convertRisk2Odds(
-                    mix_NT[0] * prior[0] * PP1_Biochemistry[0]) < 50 )
+                    Math.Abs(mix_NT[0] * prior[0] * PP1_Biochemistry[0])) < 50 )
                 CutOff(0, 1, DVRisks, FHRRisks, lr,
                 tricuspidValveRisk, minorMarkersRisk);
 
             if (!double.IsInfinity(mix_NT[1] * prior[1]) && Util.convertRisk2Odds(
-                   mix_NT[1] * prior[1] ) < 100)
+                   Math.Abs(mix_NT[1] * prior[1]) ) < 100)
                 CutOff(1, 1,  PP1_Biochemistry, DVRisks, FHRRisks, lr,
                 tricuspidValveRisk);
             if (!double.IsInfinity(mix_NT[1] * prior[1]*PP1_Biochemistry[1]) && Util.convertRisk2Odds(
-                    mix_NT[1] * prior[1]  * PP1_Biochemistry[1]) < 50)
+                    Math.Abs(mix_NT[1] * prior[1]  * PP1_Biochemistry[1])) < 50)
                 CutOff(1, 1,  DVRisks, FHRRisks, lr,
                 tricuspidValveRisk);
 
             if (!double.IsInfinity(mix_NT[2] * prior[2]) && Util.convertRisk2Odds(
-                    mix_NT[2] * prior[2]  ) < 100)
+                    Math.Abs(mix_NT[2] * prior[2])  ) < 100)
                 CutOff(2, 1,  PP1_Biochemistry, DVRisks, FHRRisks, lr,
                 tricuspidValveRisk);
             if (!double.IsInfinity(mix_NT[2] * prior[2]*PP1_Biochemistry[2]) && Util.convertRisk2Odds(
-                        mix_NT[2] * prior[2] * PP1_Biochemistry[2]) < 50)
+                        Math.Abs(mix_NT[2] * prior[2] * PP1_Biochemistry[2])) < 50)
                 CutOff(2, 1, DVRisks, FHRRisks, lr,
                 tricuspidValveRisk);
 

@@ -320,7 +320,7 @@ namespace Lormebex.Ciaza.Ciaza11
             checkBox_Exomphalos.TabIndex = 0;
             checkBox_Exomphalos.Text = "przepuklina przedniej ściany brzucha (Exomphalos)";
             checkBox_Exomphalos.ThreeState = true;
-            checkBox_Exomphalos.CheckedChanged += new EventHandler(checkBox_Exomphalos_CheckedChanged);
+            checkBox_Exomphalos.CheckStateChanged += new EventHandler(checkBox_Exomphalos_CheckedChanged);
             // 
             // groupBoxWywiadTrisomia
             // 
@@ -1200,6 +1200,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 AboutTri about = new AboutTri();
                 about.ShowDialog();
                 Firma.KomunikatTrisomia = !about.checkBox1.Checked;
+                about.Dispose();
             }
         }
 
@@ -1260,9 +1261,8 @@ namespace Lormebex.Ciaza.Ciaza11
         }
 
         /// <summary>
-        /// Also handles the other three-state large-marker boxes. Exomphalos subscribes to
-        /// CheckedChanged, which does not fire between Checked and Indeterminate, while the others
-        /// use CheckStateChanged.
+        /// Also handles the other three-state large-marker boxes; all four subscribe to
+        /// CheckStateChanged, which also fires between Checked and Indeterminate.
         /// </summary>
         private void checkBox_Exomphalos_CheckedChanged(object sender, EventArgs e)
         {

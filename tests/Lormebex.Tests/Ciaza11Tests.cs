@@ -240,6 +240,10 @@ namespace Lormebex.Tests
                 Assert.Equal(41.0, c.Page6.WykresRisk.getVal(10), 6);
                 Assert.Equal(78.0, c.Page6.WykresRisk.getVal(2), 6);
                 Assert.Equal(0.5, c.Page6.WykresRisk.getVal(55), 6);
+                // "10,5" with a decimal comma is no number (the box turns red): the point stays at 10.
+                int przed = CzerwonePiksele(c.Page6.WykresRisk);
+                c.Page4.DlugoscSzyjki.Text = "10,5";
+                Assert.Equal(przed, CzerwonePiksele(c.Page6.WykresRisk));
             }
         }
 
@@ -269,6 +273,9 @@ namespace Lormebex.Tests
 
                 c.Page7.checkBox_HPE.CheckState = CheckState.Checked;
                 Assert.Equal("1:10", c.Page7.TrisomyRiskSumT13.Text);
+                // Exomphalos from "?" to ticked: the box stays Checked, only its CheckState changes.
+                c.Page7.checkBox_Exomphalos.CheckState = CheckState.Checked;
+                Assert.Equal("+", c.Page7.TrisomyLR_Major18.Text);
                 Assert.Equal("+", c.Page7.TrisomyLR_Major13.Text);
                 c.Page7.chWywiadT21.Checked = true;
                 Assert.Equal("1:50", c.Page7.TrisomyRiskMaT21.Text);
@@ -290,6 +297,15 @@ namespace Lormebex.Tests
                 Assert.Equal(Color.Crimson, c.Page7.TrisomyLR_TR21.BackColor);
                 Assert.Equal("36,12", c.Page7.TrisomyLR_TR18.Text);
                 Assert.Equal(SystemColors.Control, c.Page7.TrisomyLR_TR18.BackColor);
+            }
+            using (MainForm form = Open(out c))
+            {
+                // NT's T21 ratio is clipped up to 0.2, 1:60 × 0.2 is 1:300: below 1:100, so the nasal bone counts.
+                c.Page3.NT.Text = "1.0";
+                PrzykladE2(c);
+                Assert.Equal(new[] { "0,2", "22,88" }, new[] { c.Page7.TrisomyLR_NT21.Text, c.Page7.TrisomyLR_NB21.Text });
+                Assert.Equal(Color.Crimson, c.Page7.TrisomyLR_NT21.BackColor);
+                Assert.Equal(SystemColors.Control, c.Page7.TrisomyLR_NB21.BackColor);
             }
         }
 
