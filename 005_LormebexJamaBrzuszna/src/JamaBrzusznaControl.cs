@@ -53,9 +53,9 @@ namespace Lormebex.JamaBrzuszna
             GPage4 = new Ginekologia.Page4();
             GPage5 = new Ginekologia.Page5();
 
-            // Organ pages start disabled until Page1 reports its ticked modules. Page1, Page3,
+            // Organ pages start disabled until Page1 reports its ticked modules. Page1,
             // Page12 and PageSuma are not disabled here.
-            Page2.Enabled = false;
+            Page2.Enabled = Page3.Enabled = false;
             Page13.Enabled = false;
             Page4.Enabled = false;
             Page5.Enabled = false;
@@ -164,6 +164,7 @@ namespace Lormebex.JamaBrzuszna
 
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

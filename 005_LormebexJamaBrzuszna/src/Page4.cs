@@ -448,16 +448,16 @@ namespace Lormebex.JamaBrzuszna
 			this.WirsungGroup.TabIndex = 6;
 			this.WirsungGroup.TabStop = false;
 			this.WirsungGroup.Text = "Przewód Wirsunga";
-			this.radioButton17.Location = new Point(8, 16);
+			this.radioButton17.Location = new Point(8, 42);
 			this.radioButton17.Size = new Size(123, 24);
 			this.radioButton17.TabIndex = 0;
 			this.radioButton17.Text = "nieposzerzony";
-			this.radioButton18.Location = new Point(8, 42);
+			this.radioButton18.Location = new Point(8, 16);
 			this.radioButton18.Size = new Size(109, 24);
 			this.radioButton18.TabIndex = 1;
 			this.radioButton18.Text = "niewidoczny";
-			this.label7.Location = new Point(121, 44);
-			this.label7.Size = new Size(66, 20);
+			this.label7.Location = new Point(133, 44);
+			this.label7.Size = new Size(58, 20);
 			this.label7.TabIndex = 2;
 			this.label7.Text = "przebieg";
 			// PrzebiegPanel

@@ -311,10 +311,10 @@ namespace Lormebex.JamaBrzuszna
                             render.Write(", szerokość maksymalna " + GetDouble(WIRSUNG_SZEROKOSC_KEY).ToString(INV) + "\u00A0mm");
                         }
                     }
-                    // Course and lumen are printed under value 2, the branch that writes
-                    // "niewidoczny". The widened branch (3) prints extent, evenness and width
+                    // Course and lumen are printed under value 1, the branch that writes
+                    // "nieposzerzony". The widened branch (3) prints extent, evenness and width
                     // instead.
-                    if (wirsung == 2)
+                    if (wirsung == 1)
                     {
                         render.Write(", przebieg: ");
                         int wir = GetInt(WIRSUNG_PRZEBIEG_KEY);

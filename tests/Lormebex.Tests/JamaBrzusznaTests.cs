@@ -61,9 +61,10 @@ namespace Lormebex.Tests
         [Fact]
         public void EachOrganBoxEnablesItsPagesAndPrintsByItsBit()
         {
+            JamaBrzusznaControl c;
             using (MainForm form = MainFormTests.Open("Jama brzuszna"))
             {
-                JamaBrzusznaControl c = Control(form);
+                c = Control(form);
                 var boxes = new[]
                 {
                     Tuple.Create(c.Page1.Watroba, 1, new Control[] { c.Page2, c.Page3 }, "Wątroba\n"),
@@ -92,6 +93,8 @@ namespace Lormebex.Tests
                 Assert.True(c.Page1.Pecherz.Checked);
                 Assert.True(c.Page15.Enabled);
             }
+            // Closing the window closes the exam and releases its control.
+            Assert.True(c.IsDisposed);
         }
 
         [Fact]
@@ -180,7 +183,7 @@ namespace Lormebex.Tests
                 c.Page13.kamieniePecherzyk.WielkoscX.Text = "7";
                 c.Page13.kamieniePecherzyk.WielkoscY.Text = "4.5";
                 Groups.SetRadioData(2, c.Page13.WnioskiGroup);
-                Groups.SetRadioData(2, c.Page4.WirsungGroup);
+                Groups.SetRadioData(1, c.Page4.WirsungGroup);
                 Groups.SetRadioData(2, c.Page4.PrzebiegPanel);
                 Groups.SetRadioData(2, c.Page4.SwiatloPanel);
                 c.Page4.Zawartosc.Text = "złóg";
@@ -188,8 +191,10 @@ namespace Lormebex.Tests
 
                 Assert.Equal("Pęcherzyk żółciowy\n   Wielkość: prawidłowy. Ściana: prawidłowej grubości. Zawartość: kamica: 1.wielkość 7" + NBSP + "mm"
                     + NBSP + "x" + NBSP + "4.5" + NBSP + "mm.\nWnioski diagnostyczne: kamica pęcherzyka żółciowego\n"
-                    + "Trzustka\n   Wielkość: prawidłowa. Echogeniczność: prawidłowa. Obrysy: prawidłowe. Przewód Wirsunga: niewidoczny, przebieg: kręty, światło: z_zawartością: złóg. \n"
+                    + "Trzustka\n   Wielkość: prawidłowa. Echogeniczność: prawidłowa. Obrysy: prawidłowe. Przewód Wirsunga: nieposzerzony, przebieg: kręty, światło: z_zawartością: złóg. \n"
                     + "Wnioski diagnostyczne stłuszczenie trzustki\n", Body(form));
+                Groups.SetRadioData(2, c.Page4.WirsungGroup);
+                Assert.Contains("Przewód Wirsunga: niewidoczny. \n", Body(form));
             }
         }
 
