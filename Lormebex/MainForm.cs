@@ -125,6 +125,8 @@ namespace Lormebex
                 }
 
                 p.listBoxLekKons.ClearSelected();
+                for (int i = 0; i < p.listBoxLekKons.Items.Count; i++)
+                    p.listBoxLekKons.SetItemChecked(i, false);
                 foreach (string s in data.GetString(LEKARZEKONS).Split('\n'))
                 {
                     int index = p.listBoxLekKons.Items.IndexOf(s);

@@ -521,6 +521,8 @@ namespace Lormebex.Ginekologia
 				lekarze = lekarzekier.Split('\n');
 
 				page.listBoxLekKons.ClearSelected();
+				for (int i = 0; i < page.listBoxLekKons.Items.Count; i++)
+					page.listBoxLekKons.SetItemChecked(i, false);
 				// Each stored name is looked up in the list. Names that are no longer listed, and
 				// the empty string produced by an empty value, give index -1 and are skipped.
 				foreach (string s in lekarze)

@@ -276,6 +276,15 @@ namespace Lormebex.Tests
                     + "Pęcherz moczowy: ściana nieprawidłowa: pogrubiała, zalega mocz\nKąt cewkowo-pęcherzowy: 90°\n"
                     + "Inne zmiany podejrzane w zakresie jamy brzusznej i miednicy mniejszej: wolny płyn\nKontrola.\n"
                     + "Wnioski: Mięśniaki.\nZalecenia: Kontrola za rok.\n \nBadanie wykonał dr Ewa Kos", Tekst(form));
+
+                // Reloaded from the record: a consultant ticked since is unticked again.
+                CheckedListBox konsultanci = c.PageSuma.listBoxLekKons;
+                konsultanci.Items.AddRange(new object[] { "dr Jan Wrona", "dr Piotr Sowa" });
+                konsultanci.SetItemChecked(1, true);
+                form.OpenModule.GetData();
+                konsultanci.SetItemChecked(0, true);
+                form.OpenModule.SetData();
+                Assert.Equal(new[] { "dr Piotr Sowa" }, konsultanci.CheckedItems.Cast<string>());
             }
         }
     }

@@ -71,6 +71,7 @@ namespace Lormebex.Tests
                 MainForm.GetDodDane(data, from);
                 Assert.Equal("Kontrola za 3 miesiące.", data["innerez"]);
                 Assert.Equal("dr Ewa Kos\ndr Piotr Sowa", data["lekkons"]);
+                to.listBoxLekKons.SetItemChecked(1, true);
                 MainForm.SetDodDane(data, to);
 
                 Assert.Equal("Uraz ACL.", to.Wnioski.Text);
