@@ -188,9 +188,8 @@ namespace Lormebex.MRKolano
             this[MCL_WYSIII2] = (double)0;
             this[MCL_WYSIII3] = (double)0;
             this[MCL_WYSIII4] = (double)0;
-            // A default of 0 is not 1, so a fresh examination reports functional incompetence
-            // until the radio button is set.
-            this[WYDALCZYNN_RADIO] = 0;
+            // Like the ligaments, a fresh examination starts at the normal finding: competence.
+            this[WYDALCZYNN_RADIO] = 1;
             this[WYDALCZYNN_KOMENT] = "";
 
         }
@@ -742,8 +741,8 @@ namespace Lormebex.MRKolano
 
             int myWydolnoscRadio = GetInt(WYDALCZYNN_RADIO);
             
-            // Only value 1 prints the competence sentence. Every other value, including the
-            // default 0 set in Initialize, prints the underlined incompetence sentence.
+            // Only value 1, the default set in Initialize, prints the competence sentence. Every
+            // other value prints the underlined incompetence sentence.
             if(myWydolnoscRadio == 1)
             {
                 render.Write("Morfologiczne cechy wydolności czynnościowe. ");

@@ -109,7 +109,7 @@ namespace Lormebex.Tests
                 Find<MyControls.UserCheckBox>(p, "userCheckBox1").Checked = true;
                 Find<MyControls.UserTextBox>(p, "userTextBox1").Text = "bez wysięku";
 
-                Assert.Contains("czynnościowe. \nStaw kolanowy testowy: Stan prawidłowy, bez wysięku\n\n \nBadanie wykonał", form.CreateRender().Text);
+                Assert.Contains("\nMorfologiczne cechy wydolności czynnościowe. \nStaw kolanowy testowy: Stan prawidłowy, bez wysięku\n\n \nBadanie wykonał", form.CreateRender().Text);
                 m.Data.Initialize();
                 m.SetData();
                 Assert.False(Find<MyControls.UserCheckBox>(p, "userCheckBox1").Checked);
