@@ -1063,6 +1063,7 @@ namespace Rejestrator
 					videoForm.label1.Text = "Zapis Klipu Zakończony";
 					videoForm.ShowDialog();
 				}
+				Im.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -1475,12 +1476,14 @@ namespace Rejestrator
 				{
 				}
 
-				// This is a one-shot thread-pool timer that fires once after 10 ms with no repeat.
+				// This is a one-shot thread-pool timer that fires once after 10 ms with no repeat, kept
+				// in snapTimer so that it is not collected before it fires.
 				// snapPictureOrVideo then marshals the click onto the UI thread, so the
 				// serial-port event thread never touches controls directly.
-				new System.Threading.Timer(new TimerCallback(snapPictureOrVideo), null, 10, System.Threading.Timeout.Infinite);
+				snapTimer = new System.Threading.Timer(new TimerCallback(snapPictureOrVideo), null, 10, System.Threading.Timeout.Infinite);
 			}
 		}
+		System.Threading.Timer snapTimer;
 		System.Timers.Timer enabledCommTimer;
 
 		private void OnTimedEvent(Object source, System.Timers.ElapsedEventArgs e)
