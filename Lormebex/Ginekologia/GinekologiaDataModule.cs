@@ -57,7 +57,7 @@ namespace Lormebex.Ginekologia
 		public static readonly string ZMIANA_SZYJKI_OB_KEY = "zmiana_szyjki_ob";
 		public static readonly string ZMIANA_SZYJKI_KEY = "ZmianaSzyjki:zmiana_szyjki";
 
-		public static readonly string GRUBISC_ENDOMETRIUM_KEY = "grub_end";
+		public static readonly string GRUBOSC_ENDOMETRIUM_KEY = "grub_end";
 		public static readonly string ECHO_SRODKOWE_KEY = "echo_sr";
 		public static readonly string ECHOSTRUKTURA_KEY = "echostrukt";
 		public static readonly string INNA_ECHOSTRUKTURA_KEY = "inna_echostrukt";
@@ -109,7 +109,7 @@ namespace Lormebex.Ginekologia
 
 		public static readonly string ODPOWIADA_OB_KEY = "odpowiada_ob";
 		public static readonly string ODPOWIADA_KEY = "odpowiada";
-		public static readonly string ENDO_NIEWODCZNE_KEY = "endo_niewid";
+		public static readonly string ENDO_NIEWIDOCZNE_KEY = "endo_niewid";
 		/// <summary>
 		/// Both ovaries are stored as whole JajnikDataModule objects, not as scalar values. Page4
 		/// and Page7 both write into the right one, and Page5 and Page8 both write into the left
@@ -132,7 +132,7 @@ namespace Lormebex.Ginekologia
 		public static readonly string PECHERZ_KOMENT_KEY = "pecherz_koment";
 		public static readonly string KAT_KEY = "kat";
 		public static readonly string INNE_ZMIANY_BRZUCH_KEY = "inne_zmiany_brzuch";
-        public static readonly string WIElKOSC_RODZ_KEY = "wielkosc_rodz";
+        public static readonly string WIELKOSC_RODZ_KEY = "wielkosc_rodz";
 		public static readonly string GUZ_OB_KEY = "guz_ob";
 		public static readonly string GUZ_KEY = "guz_koment";
         
@@ -187,7 +187,7 @@ namespace Lormebex.Ginekologia
 			this[STAN_PO_USUNIECIU_KEY] = "";
 			this[ZMIANA_SZYJKI_OB_KEY] = false;
 			this[ZMIANA_SZYJKI_KEY] = new DataList(typeof(ZmianaSzyjkiDataModule));
-			this[GRUBISC_ENDOMETRIUM_KEY] = 0.0;
+			this[GRUBOSC_ENDOMETRIUM_KEY] = 0.0;
 			this[ECHO_SRODKOWE_KEY] = false;
 			this[ECHOSTRUKTURA_KEY] = 1;
 			this[INNA_ECHOSTRUKTURA_KEY] = "";			
@@ -267,7 +267,7 @@ namespace Lormebex.Ginekologia
 			this[KAT_KEY] = "";
 			this[INNE_ZMIANY_BRZUCH_KEY] = "";
 
-			this[WIElKOSC_RODZ_KEY] = 1;
+			this[WIELKOSC_RODZ_KEY] = 1;
 
 			this[BUDOWA_ECHOGEN_KEY] = 1;
 			this[OBRYS_TRZONU_KEY] = 1;
@@ -276,7 +276,7 @@ namespace Lormebex.Ginekologia
 			this[GUZ_OB_KEY] = false;
 			this[GUZ_KEY] = "";
 
-			this[ENDO_NIEWODCZNE_KEY] = false;
+			this[ENDO_NIEWIDOCZNE_KEY] = false;
 
 		}
 		
@@ -366,7 +366,7 @@ namespace Lormebex.Ginekologia
 				// Value 1 means total removal and 2 subtotal. FillRender shows the cervix section
 				// after removal only for 2.
 				this[TOTALNE_KEY] = GetRadioData(page.UsuniecieGroup);
-				this[WIElKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
+				this[WIELKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
 
 				this[BUDOWA_ECHOGEN_KEY] = GetRadioData(page.EchogenPanel);
 				this[OBRYS_TRZONU_KEY] = GetRadioData(page.ObrysTrzonuPanel);
@@ -410,7 +410,7 @@ namespace Lormebex.Ginekologia
 			else if (control is Page9)
 			{
 				Page9 page = control as Page9;
-				this[GRUBISC_ENDOMETRIUM_KEY] = page.GruboscEndometrium.DoubleValue;
+				this[GRUBOSC_ENDOMETRIUM_KEY] = page.GruboscEndometrium.DoubleValue;
 				this[ECHO_SRODKOWE_KEY] = page.EchoSrodkowe.Checked;
 				this[ECHOSTRUKTURA_KEY] = GetRadioData(page.EchostrukturaGroup);
 				this[INNA_ECHOSTRUKTURA_KEY] = page.InnaEchostruktura.Text;
@@ -434,7 +434,7 @@ namespace Lormebex.Ginekologia
 				this[POSTPORT] = page.postPart.Checked;
 				GetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
 
-				this[ENDO_NIEWODCZNE_KEY] = page.NiewidoczneCheck.Checked;
+				this[ENDO_NIEWIDOCZNE_KEY] = page.NiewidoczneCheck.Checked;
 			}
 			else if (control is Page4)
 			{
@@ -570,7 +570,7 @@ namespace Lormebex.Ginekologia
 				page.Objetosc.Text = GetString(OBJETOSC_KEY);
 				page.objetosc2.Text = GetString(OBJETOSC_KEY2);
 				SetRadioData(TOTALNE_KEY, page.UsuniecieGroup);
-				SetRadioData(WIElKOSC_RODZ_KEY,page.WielkoscTrzonuGroup);
+				SetRadioData(WIELKOSC_RODZ_KEY,page.WielkoscTrzonuGroup);
 
 
 				SetRadioData(BUDOWA_ECHOGEN_KEY, page.EchogenPanel);
@@ -617,7 +617,7 @@ namespace Lormebex.Ginekologia
 			else if (control is Page9)
 			{
 				Page9 page = control as Page9;
-				page.GruboscEndometrium.Text = GetDouble(GRUBISC_ENDOMETRIUM_KEY).ToString(INV);
+				page.GruboscEndometrium.Text = GetDouble(GRUBOSC_ENDOMETRIUM_KEY).ToString(INV);
 				page.EchoSrodkowe.Checked = GetBool(ECHO_SRODKOWE_KEY);
 				SetRadioData(ECHOSTRUKTURA_KEY, page.EchostrukturaGroup);
 				page.InnaEchostruktura.Text = GetString(INNA_ECHOSTRUKTURA_KEY);
@@ -641,7 +641,7 @@ namespace Lormebex.Ginekologia
 				page.postPart.Checked = GetBool(POSTPORT);
 				page.postAbort.Checked = GetBool(POSTABORT);
 
-				page.NiewidoczneCheck.Checked = GetBool(ENDO_NIEWODCZNE_KEY);
+				page.NiewidoczneCheck.Checked = GetBool(ENDO_NIEWIDOCZNE_KEY);
 			}
 			else if (control is Page4)
 			{
@@ -966,7 +966,7 @@ namespace Lormebex.Ginekologia
 				}
 			}
 
-			int wmr = GetInt(WIElKOSC_RODZ_KEY);
+			int wmr = GetInt(WIELKOSC_RODZ_KEY);
 			// The comma appears only if at least one body dimension was printed. With no
 			// dimensions the line reads "Wielkość trzonu prawidłowa".
 			if(!EmptyAll(DLUGOSC_TRZON_KEY,SZEROKOSC_TRZON_KEY,AP_TRZON_KEY)) render.Write(", ");
@@ -1172,10 +1172,10 @@ namespace Lormebex.Ginekologia
 
 				// When the endometrium is marked not visible, all its measurements, the IUD and
 				// the cavity changes are left out of the report.
-				if(!GetBool(ENDO_NIEWODCZNE_KEY))
+				if(!GetBool(ENDO_NIEWIDOCZNE_KEY))
 				{
 					render.Write("grubość ");
-					render.Write(GetDouble(GRUBISC_ENDOMETRIUM_KEY).ToString(INV));
+					render.Write(GetDouble(GRUBOSC_ENDOMETRIUM_KEY).ToString(INV));
 					render.Write(" mm, ");
 					if(GetBool(ECHO_SRODKOWE_KEY))
 						render.Write("obecne echo środkowe, ");
