@@ -100,7 +100,7 @@ namespace Lormebex.Ginekologia
 		public static readonly string POLIP_X_KEY = "polip_x";
 		public static readonly string POLIP_Y_KEY = "polip_y";
 		public static readonly string ZMIANY_W_JAMIE_OB_KEY = "zmiana_w_jamie_ob";
-		public static readonly string POSTPORT = "postabort";
+		public static readonly string POSTPART = "postabort";
 		public static readonly string POSTABORT = "postport";
 
 		public static readonly string ZMIANY_W_JAMIE_KEY = "ZmianaWJamie:zmiana_w_jamie";
@@ -254,7 +254,7 @@ namespace Lormebex.Ginekologia
 			this[POLIP_Y_KEY] = 0.0;
 			this[ZMIANY_W_JAMIE_OB_KEY] = false;
 			this[POSTABORT] = false;
-			this[POSTPORT] = false;
+			this[POSTPART] = false;
 			this[ZMIANY_W_JAMIE_KEY] = new DataList(typeof(ZmianaWJamieDataModule));
 			
 			this[OBJETOSC_SZYJKI_KEY] = "";
@@ -431,7 +431,7 @@ namespace Lormebex.Ginekologia
 				this[ODPOWIADA_KEY] = GetRadioData(page.ObrazPanel);
 				this[ZMIANY_W_JAMIE_OB_KEY] = page.ZmianaWJamieCheck.Checked;
 				this[POSTABORT] = page.postAbort.Checked;
-				this[POSTPORT] = page.postPart.Checked;
+				this[POSTPART] = page.postPart.Checked;
 				GetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
 
 				this[ENDO_NIEWIDOCZNE_KEY] = page.NiewidoczneCheck.Checked;
@@ -638,7 +638,7 @@ namespace Lormebex.Ginekologia
 				SetRadioData(ODPOWIADA_KEY, page.ObrazPanel);
 				page.ZmianaWJamieCheck.Checked = GetBool(ZMIANY_W_JAMIE_OB_KEY);
 				SetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
-				page.postPart.Checked = GetBool(POSTPORT);
+				page.postPart.Checked = GetBool(POSTPART);
 				page.postAbort.Checked = GetBool(POSTABORT);
 
 				page.NiewidoczneCheck.Checked = GetBool(ENDO_NIEWIDOCZNE_KEY);
@@ -1267,7 +1267,7 @@ namespace Lormebex.Ginekologia
 						render.NewLine();
 					}
 
-					if(GetBool(POSTPORT))
+					if(GetBool(POSTPART))
 					{
 
 						render.Font(Render.DefaultUnderlineFont);
