@@ -55,7 +55,7 @@ namespace Lormebex.Ginekologia
 		{
 			Page2.MiesniakSelector.Connect(Page2.Miesniak, typeof(MiesniakDataModule), data, (DataList)data[GinekologiaDataModule.MIESNIAK_KEY]);
 			Page3.ZmianaSelector.Connect(Page3.ZmianaSzyjki, typeof(ZmianaSzyjkiDataModule), data, (DataList)data[GinekologiaDataModule.ZMIANA_SZYJKI_KEY]);
-			Page9.ZmianWJamieSelector.Connect(Page9.ZmianaWJamie, typeof(ZmianaWJamieDataModule), data, (DataList)data[GinekologiaDataModule.ZMIANY_W_JAMIE_KEY]);
+			Page9.ZmianaWJamieSelector.Connect(Page9.ZmianaWJamie, typeof(ZmianaWJamieDataModule), data, (DataList)data[GinekologiaDataModule.ZMIANY_W_JAMIE_KEY]);
 			Page4.JajnikPrawy.ConnectData((AbstractDataModule)data[GinekologiaDataModule.JAJNIK_PRAWY_KEY]);
 			Page5.JajnikLewy.ConnectData((AbstractDataModule)data[GinekologiaDataModule.JAJNIK_LEWY_KEY]);
 		}

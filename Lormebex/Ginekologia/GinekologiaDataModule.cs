@@ -432,7 +432,7 @@ namespace Lormebex.Ginekologia
 				this[ZMIANY_W_JAMIE_OB_KEY] = page.ZmianaWJamieCheck.Checked;
 				this[POSTABORT] = page.postAbort.Checked;
 				this[POSTPART] = page.postPart.Checked;
-				GetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
+				GetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianaWJamieSelector);
 
 				this[ENDO_NIEWIDOCZNE_KEY] = page.NiewidoczneCheck.Checked;
 			}
@@ -637,7 +637,7 @@ namespace Lormebex.Ginekologia
 				page.ObrazCheck.Checked = GetBool(ODPOWIADA_OB_KEY);
 				SetRadioData(ODPOWIADA_KEY, page.ObrazPanel);
 				page.ZmianaWJamieCheck.Checked = GetBool(ZMIANY_W_JAMIE_OB_KEY);
-				SetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianWJamieSelector);
+				SetChildData(ZMIANY_W_JAMIE_KEY, page.ZmianaWJamie, page.ZmianaWJamieSelector);
 				page.postPart.Checked = GetBool(POSTPART);
 				page.postAbort.Checked = GetBool(POSTABORT);
 

@@ -41,7 +41,7 @@ namespace Lormebex.Ginekologia
 		private RadioButton radioButton14;
 		public TextBox InneUnaczynienie;
 		public CheckBox ZmianaWJamieCheck;
-		public Lormebex.ItemSelector ZmianWJamieSelector;
+		public Lormebex.ItemSelector ZmianaWJamieSelector;
 		public Lormebex.Ginekologia.ZmianaWJamie ZmianaWJamie;
 		public CheckBox WkladkaCheck;
 		public GroupBox WkladkaGroup;
@@ -93,7 +93,7 @@ namespace Lormebex.Ginekologia
 			this.radioButton14 = new RadioButton();
 			this.InneUnaczynienie = new TextBox();
 			this.ZmianaWJamieCheck = new CheckBox();
-			this.ZmianWJamieSelector = new Lormebex.ItemSelector();
+			this.ZmianaWJamieSelector = new Lormebex.ItemSelector();
 			this.ZmianaWJamie = new Lormebex.Ginekologia.ZmianaWJamie();
 			this.WkladkaCheck = new CheckBox();
 			this.WkladkaGroup = new GroupBox();
@@ -389,12 +389,12 @@ namespace Lormebex.Ginekologia
 			this.ZmianaWJamieCheck.TabIndex = 12;
 			this.ZmianaWJamieCheck.Text = "zmiana w jamie macicy";
 			// 
-			// ZmianWJamieSelector
+			// ZmianaWJamieSelector
 			// 
-			this.ZmianWJamieSelector.Location = new Point(168, 208);
-			this.ZmianWJamieSelector.Name = "ZmianWJamieSelector";
-			this.ZmianWJamieSelector.Size = new Size(234, 26);
-			this.ZmianWJamieSelector.TabIndex = 13;
+			this.ZmianaWJamieSelector.Location = new Point(168, 208);
+			this.ZmianaWJamieSelector.Name = "ZmianaWJamieSelector";
+			this.ZmianaWJamieSelector.Size = new Size(234, 26);
+			this.ZmianaWJamieSelector.TabIndex = 13;
 			// 
 			// ZmianaWJamie
 			// 
@@ -493,7 +493,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.UnaczynienieCheck);
 			this.Controls.Add(this.UnaczynieniePanel);
 			this.Controls.Add(this.ZmianaWJamieCheck);
-			this.Controls.Add(this.ZmianWJamieSelector);
+			this.Controls.Add(this.ZmianaWJamieSelector);
 			this.Controls.Add(this.ZmianaWJamie);
 			this.Controls.Add(this.WkladkaCheck);
 			this.Controls.Add(this.WkladkaGroup);

@@ -11,7 +11,7 @@ namespace Lormebex.Ginekologia
 		private Label label1;
 		public TextBox Lokalizacja;
 		private Label label2;
-		public Lormebex.Common.NumericTextBox WYmiaryX;
+		public Lormebex.Common.NumericTextBox WymiaryX;
 		private Label label3;
 		public Lormebex.Common.NumericTextBox WymiaryY;
 		private Label label4;
@@ -28,7 +28,7 @@ namespace Lormebex.Ginekologia
 			this.label1 = new Label();
 			this.Lokalizacja = new TextBox();
 			this.label2 = new Label();
-			this.WYmiaryX = new Lormebex.Common.NumericTextBox();
+			this.WymiaryX = new Lormebex.Common.NumericTextBox();
 			this.label3 = new Label();
 			this.WymiaryY = new Lormebex.Common.NumericTextBox();
 			this.label4 = new Label();
@@ -58,12 +58,12 @@ namespace Lormebex.Ginekologia
 			this.label2.Text = "wymiary";
 			this.label2.AutoSize = true;
 			// 
-			// WYmiaryX
+			// WymiaryX
 			// 
-			this.WYmiaryX.Location = new Point(72, 24);
-			this.WYmiaryX.Name = "WYmiaryX";
-			this.WYmiaryX.Size = new Size(40, 20);
-			this.WYmiaryX.TabIndex = 3;
+			this.WymiaryX.Location = new Point(72, 24);
+			this.WymiaryX.Name = "WymiaryX";
+			this.WymiaryX.Size = new Size(40, 20);
+			this.WymiaryX.TabIndex = 3;
 			// 
 			// label3
 			// 
@@ -101,7 +101,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.Lokalizacja);
 			this.Controls.Add(this.label2);
-			this.Controls.Add(this.WYmiaryX);
+			this.Controls.Add(this.WymiaryX);
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.WymiaryY);
 			this.Controls.Add(this.label4);

@@ -35,7 +35,7 @@ namespace Lormebex.Ginekologia
 		    		if(control is ZmianaWJamie) {
 		    			ZmianaWJamie zwj = (control as ZmianaWJamie);
 		    			map.Register(LOK_KEY, zwj.Lokalizacja, typeof(string));
-		    			map.Register(WYM_X_KEY, zwj.WYmiaryX, typeof(double));
+		    			map.Register(WYM_X_KEY, zwj.WymiaryX, typeof(double));
 		    			map.Register(WYM_Y_KEY, zwj.WymiaryY, typeof(double));
 		    		}
 		    		return map;

@@ -208,7 +208,7 @@ namespace Lormebex.Tests
                 Check(p.UnaczynieniePanel, "wzmożone");
                 p.ZmianaWJamieCheck.Checked = true;
                 p.ZmianaWJamie.Lokalizacja.Text = "dno";
-                p.ZmianaWJamie.WYmiaryX.Text = "7";
+                p.ZmianaWJamie.WymiaryX.Text = "7";
                 p.ZmianaWJamie.WymiaryY.Text = "5";
                 p.ZmianaWJamie.checkBoxPlp.Checked = true;
                 p.WkladkaCheck.Checked = true;
