@@ -14,18 +14,17 @@ namespace Lormebex.Ginekologia
 		{
 			base.Control=new GinekologiaControl();
 			base.Data=new GinekologiaDataModule();
-			((AbstractDataModule)Data).Initialize();
+			Data.Initialize();
 		}
 
 		public override void GetData() {
-			// The double cast allows casting from the field's static type to GinekologiaControl.
-			GinekologiaControl gc = (GinekologiaControl)(object)control;
-			((AbstractDataModule)data).GetData(gc, gc.Page1, gc.Page2, gc.Page3, gc.Page4, gc.Page5, gc.Page6, gc.Page7, gc.Page8, gc.Page9, gc.PageSuma);
+			GinekologiaControl gc = (GinekologiaControl)control;
+			data.GetData(gc, gc.Page1, gc.Page2, gc.Page3, gc.Page4, gc.Page5, gc.Page6, gc.Page7, gc.Page8, gc.Page9, gc.PageSuma);
 		}
 		
 		public override void SetData() {
-			GinekologiaControl gc = (GinekologiaControl)(object)control;
-			((AbstractDataModule)data).SetData(gc, gc.Page1, gc.Page2, gc.Page3, gc.Page4, gc.Page5, gc.Page6, gc.Page7, gc.Page8, gc.Page9, gc.PageSuma);
+			GinekologiaControl gc = (GinekologiaControl)control;
+			data.SetData(gc, gc.Page1, gc.Page2, gc.Page3, gc.Page4, gc.Page5, gc.Page6, gc.Page7, gc.Page8, gc.Page9, gc.PageSuma);
 		}
 		
 		public override String ToString()  {
@@ -36,8 +35,8 @@ namespace Lormebex.Ginekologia
 		{
 			try {
 				// Only the first child control is disposed, and only if there is one.
-				if(((Control)(object)control).Controls != null && ((Control)(object)control).Controls.Count >0)
-					((Control)(object)control).Controls[0].Dispose();
+				if(control.Controls != null && control.Controls.Count >0)
+					control.Controls[0].Dispose();
 				// The data reference is dropped before base disposal. That disposal runs even if
 				// the steps above throw.
 				data=null;
