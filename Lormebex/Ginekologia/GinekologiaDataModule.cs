@@ -1362,8 +1362,7 @@ namespace Lormebex.Ginekologia
 				}
 				if (doug == 3)
 				{
-					int ny = GetInt(JAJNIK_DOUGLAS_KEY);
-					render.Write(" " + Strings.GetString(ny, Strings.Ginekologia.DOUGLAS_JAJNIK));
+					render.Write(" " + Strings.GetString(GetInt(JAJNIK_DOUGLAS_KEY), Strings.Ginekologia.DOUGLAS_JAJNIK));
 				}
 			}
 			else
