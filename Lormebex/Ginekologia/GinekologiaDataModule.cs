@@ -1241,11 +1241,11 @@ namespace Lormebex.Ginekologia
 
 					if(GetBool(WKLADKA_CHECK))
 					{
-						int kk = GetInt(WKLADKA_KEY);
+						int ulozenie = GetInt(WKLADKA_KEY);
 						render.Write("Obecna wkładka wewnątrzmaciczna: ");
 						// Only 1 counts as correct placement. The free-text detail is appended
 						// only for an incorrect placement and only when it is non-empty.
-						if(kk == 1)
+						if(ulozenie == 1)
 							render.Write("ułożenie prawidłowe");
 						else
 						{
