@@ -186,7 +186,7 @@ namespace Rejestrator
 
 				string tmp = config.audioComp;
 				// CreateFilter returns null when no device of that category has exactly this name.
-				theCompressorAudio = (IBaseFilter)CreateFilter(FilterCategory.AudioCompressorCategory,
+				theCompressorAudio = CreateFilter(FilterCategory.AudioCompressorCategory,
 																tmp);
 				compressAudio = tmp;
 
@@ -198,7 +198,7 @@ namespace Rejestrator
 
 				
 				tmp = config.videoComp;
-				theCompressor  =  (IBaseFilter)CreateFilter(FilterCategory.VideoCompressorCategory,
+				theCompressor  =  CreateFilter(FilterCategory.VideoCompressorCategory,
 															tmp);
 				compressVideo = tmp;
 
@@ -208,7 +208,7 @@ namespace Rejestrator
 					theDevice = null;
 				}
 				tmp = config.video;
-				theDevice = (IBaseFilter)CreateFilter(FilterCategory.VideoInputDevice,
+				theDevice = CreateFilter(FilterCategory.VideoInputDevice,
 													tmp);
 				Video = tmp;
 
@@ -218,7 +218,7 @@ namespace Rejestrator
 				}
 				
 				tmp = config.audio;
-				theAudio = (IBaseFilter) CreateFilter(FilterCategory.AudioInputDevice,
+				theAudio = CreateFilter(FilterCategory.AudioInputDevice,
 													tmp);
 				Audio = tmp;
 			}
@@ -975,7 +975,7 @@ namespace Rejestrator
 			DsError.ThrowExceptionForHR(pPropPages.GetPages(out caGUID));
 
 			// Create and display the OlePropertyFrame
-			Object oDevice = (object)dev;
+			Object oDevice = dev;
 			DsError.ThrowExceptionForHR(OleCreatePropertyFrame(this.Handle, 0, 0, filterInfo.achName, 1, ref oDevice, caGUID.cElems, caGUID.pElems, 0, 0, IntPtr.Zero));
 			// Only the RCW of this reference is released here. The caller's variable dev points to
 			// the same object.
