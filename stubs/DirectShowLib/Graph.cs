@@ -5,13 +5,14 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace DirectShowLib
 {
     public class DsDevice
     {
         public string Name;
-        public DsMoniker Mon;
+        public IMoniker Mon;
 
         public static DsDevice[] GetDevicesOfCat(Guid category)
         {
@@ -23,27 +24,46 @@ namespace DirectShowLib
                 return new DsDevice[0];
             DsDevice device = new DsDevice();
             device.Name = name;
-            device.Mon = new DsMoniker(category == FilterCategory.VideoInputDevice, name);
+            device.Mon = new DeviceMoniker(category == FilterCategory.VideoInputDevice, name);
             return new DsDevice[] { device };
         }
     }
 
-    public class DsMoniker
+    internal class DeviceMoniker : IMoniker
     {
         private bool video;
         private string name;
 
-        internal DsMoniker(bool video, string name)
+        internal DeviceMoniker(bool video, string name)
         {
             this.video = video;
             this.name = name;
         }
 
-        public int BindToObject(object pbc, object pmkToLeft, ref Guid riidResult, out object ppvResult)
+        public void BindToObject(IBindCtx pbc, IMoniker pmkToLeft, ref Guid riidResult, out object ppvResult)
         {
             ppvResult = video ? new CaptureDevice(name) : new Filter(name);
-            return 0;
         }
+
+        public void GetClassID(out Guid pClassID) => throw new NotSupportedException();
+        public int IsDirty() => throw new NotSupportedException();
+        public void Load(IStream pStm) => throw new NotSupportedException();
+        public void Save(IStream pStm, bool fClearDirty) => throw new NotSupportedException();
+        public void GetSizeMax(out long pcbSize) => throw new NotSupportedException();
+        public void BindToStorage(IBindCtx pbc, IMoniker pmkToLeft, ref Guid riid, out object ppvObj) => throw new NotSupportedException();
+        public void Reduce(IBindCtx pbc, int dwReduceHowFar, ref IMoniker ppmkToLeft, out IMoniker ppmkReduced) => throw new NotSupportedException();
+        public void ComposeWith(IMoniker pmkRight, bool fOnlyIfNotGeneric, out IMoniker ppmkComposite) => throw new NotSupportedException();
+        public void Enum(bool fForward, out IEnumMoniker ppenumMoniker) => throw new NotSupportedException();
+        public int IsEqual(IMoniker pmkOtherMoniker) => throw new NotSupportedException();
+        public void Hash(out int pdwHash) => throw new NotSupportedException();
+        public int IsRunning(IBindCtx pbc, IMoniker pmkToLeft, IMoniker pmkNewlyRunning) => throw new NotSupportedException();
+        public void GetTimeOfLastChange(IBindCtx pbc, IMoniker pmkToLeft, out System.Runtime.InteropServices.ComTypes.FILETIME pFileTime) => throw new NotSupportedException();
+        public void Inverse(out IMoniker ppmk) => throw new NotSupportedException();
+        public void CommonPrefixWith(IMoniker pmkOther, out IMoniker ppmkPrefix) => throw new NotSupportedException();
+        public void RelativePathTo(IMoniker pmkOther, out IMoniker ppmkRelPath) => throw new NotSupportedException();
+        public void GetDisplayName(IBindCtx pbc, IMoniker pmkToLeft, out string ppszDisplayName) => throw new NotSupportedException();
+        public void ParseDisplayName(IBindCtx pbc, IMoniker pmkToLeft, string pszDisplayName, out int pchEaten, out IMoniker ppmkOut) => throw new NotSupportedException();
+        public int IsSystemMoniker(out int pdwMksys) => throw new NotSupportedException();
     }
 
     public static class DsFindPin
