@@ -70,7 +70,7 @@ namespace Lormebex.MRKolano
             this.label6 = new Label();
             this.numericTextBoxCzProks3Dl = new NumericTextBox();
             this.numericTextBoxCzProks3Sz = new NumericTextBox();
-            this.checkBoxCzProkkPrzerwCz = new CheckBox();
+            this.checkBoxCzProksPrzerwCz = new CheckBox();
             this.label4 = new Label();
             this.numericTextBoxCzProks2Dl = new NumericTextBox();
             this.numericTextBoxCzProks2Sz = new NumericTextBox();
@@ -866,7 +866,7 @@ namespace Lormebex.MRKolano
             this.panel2.Controls.Add(this.label6);
             this.panel2.Controls.Add(this.numericTextBoxCzProks3Dl);
             this.panel2.Controls.Add(this.numericTextBoxCzProks3Sz);
-            this.panel2.Controls.Add(this.checkBoxCzProkkPrzerwCz);
+            this.panel2.Controls.Add(this.checkBoxCzProksPrzerwCz);
             this.panel2.Controls.Add(this.label4);
             this.panel2.Controls.Add(this.numericTextBoxCzProks2Dl);
             this.panel2.Controls.Add(this.numericTextBoxCzProks2Sz);
@@ -974,16 +974,16 @@ namespace Lormebex.MRKolano
             this.numericTextBoxCzProks3Sz.Text = "0";
             this.numericTextBoxCzProks3Sz.TextAlign = HorizontalAlignment.Center;
             // 
-            // checkBoxCzProkkPrzerwCz
+            // checkBoxCzProksPrzerwCz
             // 
-            this.checkBoxCzProkkPrzerwCz.AutoSize = true;
-            this.checkBoxCzProkkPrzerwCz.Location = new Point(3, 49);
-            this.checkBoxCzProkkPrzerwCz.Name = "checkBoxCzProkkPrzerwCz";
-            this.checkBoxCzProkkPrzerwCz.Size = new Size(192, 17);
-            this.checkBoxCzProkkPrzerwCz.TabIndex = 11;
-            this.checkBoxCzProkkPrzerwCz.Text = "przerwanie częściowe o szerokości";
-            this.checkBoxCzProkkPrzerwCz.UseVisualStyleBackColor = true;
-            this.checkBoxCzProkkPrzerwCz.CheckedChanged += new EventHandler(this.checkBoxCzProkkPrzerwCz_CheckedChanged);
+            this.checkBoxCzProksPrzerwCz.AutoSize = true;
+            this.checkBoxCzProksPrzerwCz.Location = new Point(3, 49);
+            this.checkBoxCzProksPrzerwCz.Name = "checkBoxCzProksPrzerwCz";
+            this.checkBoxCzProksPrzerwCz.Size = new Size(192, 17);
+            this.checkBoxCzProksPrzerwCz.TabIndex = 11;
+            this.checkBoxCzProksPrzerwCz.Text = "przerwanie częściowe o szerokości";
+            this.checkBoxCzProksPrzerwCz.UseVisualStyleBackColor = true;
+            this.checkBoxCzProksPrzerwCz.CheckedChanged += new EventHandler(this.checkBoxCzProksPrzerwCz_CheckedChanged);
             // 
             // label4
             // 

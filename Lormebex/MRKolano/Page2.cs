@@ -72,11 +72,7 @@ namespace Lormebex.MRKolano
         private System.Windows.Forms.Label label6;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks3Dl;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks3Sz;
-        /// <summary>
-        /// The misspelled "Prokk" also appears in the handler name wired in InitializeComponent.
-        /// Rename both together, or the designer wiring breaks.
-        /// </summary>
-        private System.Windows.Forms.CheckBox checkBoxCzProkkPrzerwCz;
+        private System.Windows.Forms.CheckBox checkBoxCzProksPrzerwCz;
         private System.Windows.Forms.Label label4;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks2Dl;
         public Lormebex.Common.NumericTextBox numericTextBoxCzProks2Sz;

@@ -49,9 +49,9 @@ namespace Lormebex.MRKolano {
       this.numericTextBoxCzProks2Dl.Enabled = this.numericTextBoxCzProks2Sz.Enabled = checkBoxCzProksRozwl.Checked;
     }
     
-    private void checkBoxCzProkkPrzerwCz_CheckedChanged(object sender, System.EventArgs e)
+    private void checkBoxCzProksPrzerwCz_CheckedChanged(object sender, System.EventArgs e)
     {
-      this.numericTextBoxCzProks3Dl.Enabled = this.numericTextBoxCzProks3Sz.Enabled = checkBoxCzProkkPrzerwCz.Checked;
+      this.numericTextBoxCzProks3Dl.Enabled = this.numericTextBoxCzProks3Sz.Enabled = checkBoxCzProksPrzerwCz.Checked;
     }
     
     private void checkBoxCzProksPrzerwCalk_CheckedChanged(object sender, System.EventArgs e)

@@ -77,7 +77,7 @@ namespace Lormebex.Tests
                 {
                     Page2 p = ((MRKolanoControl)Open(form).Control).Page2;
                     ChooseGradeIIWithProximalSwelling(p, "3", "12");
-                    Find<CheckBox>(p, "checkBoxCzProkkPrzerwCz").Checked = true;
+                    Find<CheckBox>(p, "checkBoxCzProksPrzerwCz").Checked = true;
                     p.numericTextBoxCzProks3Sz.Text = "2.5";
                     p.numericTextBoxCzProks3Dl.Text = "8";
                     p.MR_Kol_ACL_Page2_Proks_1.Text = "Obraz pourazowy.";
