@@ -97,8 +97,8 @@ namespace Lormebex.MRKolano
         public static readonly string MCL_WYSIII2 = "mcl_wysiii2";
         public static readonly string MCL_WYSIII3 = "mcl_wysiii3";
         public static readonly string MCL_WYSIII4 = "mcl_wysiii4";
-        public static readonly string WYDALCZYNN_RADIO = "wydalczynn_radio";
-        public static readonly string WYDALCZYNN_KOMENT = "wydalczynn_koment";
+        public static readonly string WYDOLCZYNN_RADIO = "wydalczynn_radio";
+        public static readonly string WYDOLCZYNN_KOMENT = "wydalczynn_koment";
 
         /// <summary>
         /// Every key gets a default value so that GetInt, GetDouble and GetString find a value
@@ -189,8 +189,8 @@ namespace Lormebex.MRKolano
             this[MCL_WYSIII3] = (double)0;
             this[MCL_WYSIII4] = (double)0;
             // Like the ligaments, a fresh examination starts at the normal finding: competence.
-            this[WYDALCZYNN_RADIO] = 1;
-            this[WYDALCZYNN_KOMENT] = "";
+            this[WYDOLCZYNN_RADIO] = 1;
+            this[WYDOLCZYNN_KOMENT] = "";
 
         }
 
@@ -294,8 +294,8 @@ namespace Lormebex.MRKolano
 
                 // The functional-competence radio value is read here. FillRender treats 1 as
                 // competent and any other value as incompetent.
-                this[WYDALCZYNN_RADIO] = GetRadioData(myPage2.groupBoxWydCzyn);
-                this[WYDALCZYNN_KOMENT] = myPage2.textBoxWydolnoscCzynn.Text;
+                this[WYDOLCZYNN_RADIO] = GetRadioData(myPage2.groupBoxWydCzyn);
+                this[WYDOLCZYNN_KOMENT] = myPage2.textBoxWydolnoscCzynn.Text;
             }
         }
 
@@ -386,8 +386,8 @@ namespace Lormebex.MRKolano
                 myPage2.numericTextBoxMCL_Dyst3Dl.Text = GetDouble(MCL_WYSIII3).ToString(CultureInfo.InvariantCulture);
                 myPage2.numericTextBoxMCL_Dyst4Dl.Text = GetDouble(MCL_WYSIII4).ToString(CultureInfo.InvariantCulture);
 
-                SetRadioData(WYDALCZYNN_RADIO, myPage2.groupBoxWydCzyn);
-                myPage2.textBoxWydolnoscCzynn.Text = GetString(WYDALCZYNN_KOMENT);
+                SetRadioData(WYDOLCZYNN_RADIO, myPage2.groupBoxWydCzyn);
+                myPage2.textBoxWydolnoscCzynn.Text = GetString(WYDOLCZYNN_KOMENT);
             }
         }
 
@@ -739,7 +739,7 @@ namespace Lormebex.MRKolano
             }
             render.NewLine();
 
-            int myWydolnoscRadio = GetInt(WYDALCZYNN_RADIO);
+            int myWydolnoscRadio = GetInt(WYDOLCZYNN_RADIO);
             
             // Only value 1, the default set in Initialize, prints the competence sentence. Every
             // other value prints the underlined incompetence sentence.
@@ -752,7 +752,7 @@ namespace Lormebex.MRKolano
                 render.Write("Morfologiczne cechy niewydolności czynnościowe. ");
                 render.Font(Render.DefaultFont);
             }
-            String myWydolnoscKoment = GetString(WYDALCZYNN_KOMENT);
+            String myWydolnoscKoment = GetString(WYDOLCZYNN_KOMENT);
             
             if (!Empty(myWydolnoscKoment))
             {
