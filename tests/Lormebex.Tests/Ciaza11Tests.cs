@@ -64,7 +64,7 @@ namespace Lormebex.Tests
             c.Page3.KoszNosowaCheck.Checked = true;
             c.Page3.radioButton3.Checked = true;
             Pokaz(c, "Trisomia");
-            c.Page7.CheckBoxRyzykoTRisomi.Checked = true;
+            c.Page7.CheckBoxRyzykoTrisomi.Checked = true;
         }
 
         private static AbstractDataModule Dane(MainForm form)
@@ -145,7 +145,7 @@ namespace Lormebex.Tests
                 c.Page3.KoszNosowaCheck.Checked = c.Page3.radioButton3.Checked = c.Page3.radioButton10.Checked = true;
                 c.Page5.checkBoxZastawkaTrojdzielna.Checked = c.Page5.radioZastawkaTrojNieprawidlowa.Checked = true;
                 Pokaz(c, "Trisomia");
-                c.Page7.CheckBoxRyzykoTRisomi.Checked = c.Page7.checkBox7.Checked = c.Page7.chWywiadT21.Checked = true;
+                c.Page7.CheckBoxRyzykoTrisomi.Checked = c.Page7.checkBox7.Checked = c.Page7.chWywiadT21.Checked = true;
                 string[] drugi = Ryzyka(c.Page7);
                 string suma2 = c.Page7.TrisomyRiskSumT21.Text;
 
@@ -261,7 +261,7 @@ namespace Lormebex.Tests
                 // Page3's nasal bone counts at the next input on the Trisomia tab.
                 c.Page3.KoszNosowaCheck.Checked = true;
                 c.Page3.radioButton3.Checked = true;
-                c.Page7.CheckBoxRyzykoTRisomi.Checked = true;
+                c.Page7.CheckBoxRyzykoTrisomi.Checked = true;
                 c.Page7.pappa1.HeightMaternal.Text = "170";
                 Assert.Equal(new[] { "22,88", "20,18", "17,21" }, new[] { c.Page7.TrisomyLR_NB21.Text, c.Page7.TrisomyLR_NB18.Text, c.Page7.TrisomyLR_NB13.Text });
                 Assert.True(c.Page7.checkBox_NB.Checked);

@@ -150,7 +150,7 @@ namespace Lormebex.Ciaza.Ciaza11
         private static Control[] PolaPage7(Page7 p)
         {
             Pappa.Pappa a = p.pappa1;
-            return new Control[] { p.CheckBoxRyzykoTRisomi, p.chWywiadT21, p.chWywiadT18, p.chWywiadT13, p.checkBox6, p.checkBox8,
+            return new Control[] { p.CheckBoxRyzykoTrisomi, p.chWywiadT21, p.chWywiadT18, p.chWywiadT13, p.checkBox6, p.checkBox8,
                 p.checkBox10, p.checkBox12, p.checkBox7, p.checkBox9, p.checkBox11, p.checkBox5,
                 a.HeightMaternal, a.WeightMaternal, a.comboBoxEthnic, a.checkBoxSmoker, a.checkBoxIVF, a.checkBoxNulliparous,
                 a.checkBoxPreviousPE, a.maternalPrevW, a.maternalPrevD, a.maternalPrevInterval, a.checkBoxChronicHypertension,

@@ -14,7 +14,7 @@ namespace Lormebex.Ciaza.Ciaza11
         public NTWykres WykresNT;
         public RiskWykres WykresRisk;
         public FHRWykres WykresFHR;
-        public CheckBox CheckBoxRyzykoTRisomi;
+        public CheckBox CheckBoxRyzykoTrisomi;
         public GroupBox GroupTrisomia;
         public ItemSelector ZarodekSelector;
         private Label label8;
@@ -115,7 +115,7 @@ namespace Lormebex.Ciaza.Ciaza11
         {
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Page7));
-            CheckBoxRyzykoTRisomi = new CheckBox();
+            CheckBoxRyzykoTrisomi = new CheckBox();
             GroupTrisomia = new GroupBox();
             groupBox1 = new GroupBox();
             checkBox_HPE = new CheckBox();
@@ -203,16 +203,16 @@ namespace Lormebex.Ciaza.Ciaza11
             groupBoxSmallMarkers.SuspendLayout();
             SuspendLayout();
             // 
-            // CheckBoxRyzykoTRisomi
+            // CheckBoxRyzykoTrisomi
             // 
-            CheckBoxRyzykoTRisomi.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 238);
-            CheckBoxRyzykoTRisomi.ForeColor = Color.Green;
-            CheckBoxRyzykoTRisomi.Location = new Point(20, 2);
-            CheckBoxRyzykoTRisomi.Name = "CheckBoxRyzykoTRisomi";
-            CheckBoxRyzykoTRisomi.Size = new Size(287, 24);
-            CheckBoxRyzykoTRisomi.TabIndex = 0;
-            CheckBoxRyzykoTRisomi.Text = "Ocena ryzyka Trisomii (w momencie porodu)";
-            CheckBoxRyzykoTRisomi.CheckedChanged += new EventHandler(CheckBoxRyzykoTRisomi_CheckedChanged);
+            CheckBoxRyzykoTrisomi.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 238);
+            CheckBoxRyzykoTrisomi.ForeColor = Color.Green;
+            CheckBoxRyzykoTrisomi.Location = new Point(20, 2);
+            CheckBoxRyzykoTrisomi.Name = "CheckBoxRyzykoTrisomi";
+            CheckBoxRyzykoTrisomi.Size = new Size(287, 24);
+            CheckBoxRyzykoTrisomi.TabIndex = 0;
+            CheckBoxRyzykoTrisomi.Text = "Ocena ryzyka Trisomii (w momencie porodu)";
+            CheckBoxRyzykoTrisomi.CheckedChanged += new EventHandler(CheckBoxRyzykoTrisomi_CheckedChanged);
             // 
             // GroupTrisomia
             // 
@@ -1169,7 +1169,7 @@ namespace Lormebex.Ciaza.Ciaza11
             // 
             // Page7
             // 
-            Controls.Add(CheckBoxRyzykoTRisomi);
+            Controls.Add(CheckBoxRyzykoTrisomi);
             Controls.Add(GroupTrisomia);
             Controls.Add(label8);
             Controls.Add(pappa1);
@@ -1188,14 +1188,14 @@ namespace Lormebex.Ciaza.Ciaza11
             ResumeLayout(false);
         }
 
-        private void CheckBoxRyzykoTRisomi_CheckedChanged(object sender, EventArgs e)
+        private void CheckBoxRyzykoTrisomi_CheckedChanged(object sender, EventArgs e)
         {
             // The PAPP-A panel and the whole trisomy group follow this one checkbox; both start
             // disabled, so no marker can be edited until it is ticked.
-            pappa1.Enabled = GroupTrisomia.Enabled = CheckBoxRyzykoTRisomi.Checked;
+            pappa1.Enabled = GroupTrisomia.Enabled = CheckBoxRyzykoTrisomi.Checked;
             // The notice shows only when the box becomes checked and the global flag is set;
             // ticking the dialog's checkbox clears the flag, so it stays hidden from then on.
-            if (Firma.KomunikatTrisomia && CheckBoxRyzykoTRisomi.Checked)
+            if (Firma.KomunikatTrisomia && CheckBoxRyzykoTrisomi.Checked)
             {
                 AboutTri about = new AboutTri();
                 about.ShowDialog();
