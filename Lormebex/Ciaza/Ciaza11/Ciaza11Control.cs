@@ -606,7 +606,7 @@ namespace Lormebex.Ciaza.Ciaza11
             var studyDate = Convert.ToDateTime(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[DaneOsoboweDataModule.WIEK_KEY]); ;
 
             DateTime dGoal = this.Page1.Opis.DataBadania.Value.AddYears(2);
-            object[] obj = ((DataList)data[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.BADANIE2_TERMIN);
+            object[] obj = ((DataList)data[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
             for (int i = 0; i < obj.Length; i++)
             {
                 DateTime dt;
@@ -921,7 +921,7 @@ namespace Lormebex.Ciaza.Ciaza11
             // keeps the earliest due date of all embryos, taking the current embryo's date from
             // the TerminCRL box.
             DateTime dGoal = this.Page1.Opis.DataBadania.Value.AddYears(2);
-            object[] obj = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.BADANIE2_TERMIN);
+            object[] obj = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
             for (int i = 0; i < obj.Length; i++)
             {
                 DateTime dt;

@@ -10,7 +10,7 @@ namespace Lormebex.Ciaza.Ciaza11
     public class ZarodekDataModule : AbstractDataModule
     {
         public static readonly string CRL_KEY = "crl";
-        public static readonly string BADANIE2_TERMIN = "termin_crl";
+        public static readonly string TERMIN_CRL_KEY = "termin_crl";
         private static readonly string DATOWANIE_KEY = "datowanie";
 
         // Page7's markers, in the order of the report, with their captions.
@@ -30,7 +30,7 @@ namespace Lormebex.Ciaza.Ciaza11
         {
             base.Initialize();
             this[CRL_KEY] = 0.0;
-            this[BADANIE2_TERMIN] = "";
+            this[TERMIN_CRL_KEY] = "";
             this["nt"] = 0.0;
             this["asp"] = 0.0;
             this["dvpiv"] = 0.0;
@@ -56,7 +56,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 Page3 p = (Page3)control;
                 Ciaza11DataModule.Pobierz(this, p.CRL, p.NT, p.ASP, p.DVPIV, p.KoszNosowaCheck, p.groupBoxKoscNosowa, p.checkBoxPZyla,
                     p.groupBoxDV, p.groupBoxKosmowkowosc);
-                this[BADANIE2_TERMIN] = p.TerminCRL.Text;
+                this[TERMIN_CRL_KEY] = p.TerminCRL.Text;
                 this[DATOWANIE_KEY] = GetCheckBoxData(p.CRLPanel);
             }
             else if (control is Page5)
@@ -82,7 +82,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 Ciaza11DataModule.Ustaw(this, p.CRL, p.NT, p.ASP, p.DVPIV, p.KoszNosowaCheck, p.groupBoxKoscNosowa, p.checkBoxPZyla,
                     p.groupBoxDV, p.groupBoxKosmowkowosc);
                 SetCheckBoxData(DATOWANIE_KEY, p.CRLPanel);
-                p.TerminCRL.Text = GetString(BADANIE2_TERMIN);
+                p.TerminCRL.Text = GetString(TERMIN_CRL_KEY);
             }
             else if (control is Page5)
             {
@@ -113,8 +113,8 @@ namespace Lormebex.Ciaza.Ciaza11
         {
             List<string> l = new List<string>();
             Ciaza11DataModule.Liczba(l, this, "CRL", CRL_KEY, "mm");
-            if (!EmptyVal(BADANIE2_TERMIN))
-                l.Add("Termin porodu wg CRL: " + GetString(BADANIE2_TERMIN));
+            if (!EmptyVal(TERMIN_CRL_KEY))
+                l.Add("Termin porodu wg CRL: " + GetString(TERMIN_CRL_KEY));
             Ciaza11DataModule.Liczba(l, this, "NT", "nt", "mm");
             Ciaza11DataModule.Liczba(l, this, "Akcja serca płodu", "asp", "/min");
             string s = Wybor(GetInt("groupboxkoscnosowa"), "niewidoczna", "widoczna");
