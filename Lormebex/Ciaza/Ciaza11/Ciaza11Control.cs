@@ -261,27 +261,27 @@ namespace Lormebex.Ciaza.Ciaza11
                 int nrCiazy = Convert.ToInt32(page1.CiazaNumer.Value);
                 if (page1.nrCiazy2DataMiesiaczki != null && page1.nrCiazy2DataMiesiaczki.ContainsKey(nrCiazy))
                 {
-                    page1.OstatniaMiesiaczka.Value = (DateTime)page1.nrCiazy2DataMiesiaczki[nrCiazy];
+                    page1.OstatniaMiesiaczka.Value = page1.nrCiazy2DataMiesiaczki[nrCiazy];
                 }
                 if (page1.nrCiazy2DataTransferu != null && page1.nrCiazy2DataTransferu.ContainsKey(nrCiazy))
                 {
-                    if ((DateTime.Now - (DateTime)page1.nrCiazy2DataTransferu[nrCiazy]).TotalDays < 300)
+                    if ((DateTime.Now - page1.nrCiazy2DataTransferu[nrCiazy]).TotalDays < 300)
                     {
-                        page1.DataTransferu.Value = (DateTime)page1.nrCiazy2DataTransferu[nrCiazy];
+                        page1.DataTransferu.Value = page1.nrCiazy2DataTransferu[nrCiazy];
                     }
                 }
 
                 if (page1.nrCiazy2DataPorodu != null && page1.nrCiazy2DataPorodu.ContainsKey(nrCiazy))
                 {
-                    if ((DateTime.Now - (DateTime)page1.nrCiazy2DataPorodu[nrCiazy]).TotalDays < 300)
+                    if ((DateTime.Now - page1.nrCiazy2DataPorodu[nrCiazy]).TotalDays < 300)
                     {
-                        page1.dataZnanaPorodu.Value = (DateTime)page1.nrCiazy2DataPorodu[nrCiazy];
+                        page1.dataZnanaPorodu.Value = page1.nrCiazy2DataPorodu[nrCiazy];
                     }
                 }
 
                 if (page1.nrCiazy2WybranyTypDaty != null && page1.nrCiazy2WybranyTypDaty.ContainsKey(nrCiazy))
                 {
-                    int tmp = (int)page1.nrCiazy2WybranyTypDaty[nrCiazy];
+                    int tmp = page1.nrCiazy2WybranyTypDaty[nrCiazy];
                     if (tmp == 3)
                     {
                         page1.radioButton1.Checked = true;
@@ -896,7 +896,7 @@ namespace Lormebex.Ciaza.Ciaza11
             // The CRL used is the largest across all embryos. For the embryo shown on Page7, the
             // live text box value is used instead of the stored one, because it may not have been
             // saved yet.
-            Ciaza11DataModule ciaza = (Ciaza11DataModule)data;
+            Ciaza11DataModule ciaza = data;
             object[] arr = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.CRL_KEY);
 
             for (int i = 0; i < arr.Length; i++)
