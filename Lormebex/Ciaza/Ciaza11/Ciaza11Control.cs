@@ -207,8 +207,7 @@ namespace Lormebex.Ciaza.Ciaza11
             // patient as a smoker. Fewer than five items mean not a smoker.
             string[] opisy = Convert.ToString(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[
                 DaneOsoboweDataModule.PESEL_KEY_PLUS_PATALOGIE]).Split(';');
-            bool checkbox = opisy.Length > 4 && opisy[4] == "T";
-            this.Page7.pappa1.checkBoxSmoker.Checked = checkbox;
+            this.Page7.pappa1.checkBoxSmoker.Checked = opisy.Length > 4 && opisy[4] == "T";
             calcTrisomiaButton();
         }
 
