@@ -602,7 +602,7 @@ namespace Lormebex.Ciaza.Ciaza11
         private string calcPE()
         {
             string message = "";
-            var studyDate = Convert.ToDateTime(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[DaneOsoboweDataModule.WIEK_KEY]); ;
+            var birthDate = Convert.ToDateTime(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[DaneOsoboweDataModule.WIEK_KEY]); ;
 
             DateTime dGoal = this.Page1.Opis.DataBadania.Value.AddYears(2);
             object[] obj = ((DataList)data[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
@@ -639,18 +639,18 @@ namespace Lormebex.Ciaza.Ciaza11
                 message += "ciąża mnoga, 2-kosmówkowa\n";
 
             //    // wiek ciazy w momencie porodu
-            var ageGoal = (dGoal - studyDate).TotalDays / 365.25;
+            var ageGoal = (dGoal - birthDate).TotalDays / 365.25;
 
             // Maternal age on the exam date, clamped to 12–55 years. Each year above 35 lowers the
             // predictor by 0.206886.
-            var interval = (Page1.Opis.DataBadania.Value - studyDate).TotalDays / 365.25;
-            interval = interval < 12 ? 12 : interval;
-            interval = interval > 55 ? 55 : interval;
-            message += "wiek matki w dniu badania :" + Math.Round(interval,1) + "\n";
+            var maternalAge = (Page1.Opis.DataBadania.Value - birthDate).TotalDays / 365.25;
+            maternalAge = maternalAge < 12 ? 12 : maternalAge;
+            maternalAge = maternalAge > 55 ? 55 : maternalAge;
+            message += "wiek matki w dniu badania :" + Math.Round(maternalAge,1) + "\n";
 
 
             double logIntercept = 54.3637;
-            logIntercept += (interval > 35 ? interval - 35 : 0) * (-0.206886);
+            logIntercept += (maternalAge > 35 ? maternalAge - 35 : 0) * (-0.206886);
 
             var heightMother = Page7.pappa1.HeightMaternal.DoubleValue;
             // Height is clamped to 127–198 cm and centred on 164 cm.
@@ -867,12 +867,12 @@ namespace Lormebex.Ciaza.Ciaza11
             Adet = Math.Exp(x) / Math.Sqrt(detA);
             Bdet = Math.Exp(y) / Math.Sqrt(detB);
 
-            double trisomyRateP100 = Util.Gauss(logIntercept, residStd, 37);
+            double peRisk = Util.Gauss(logIntercept, residStd, 37);
 
-            this.Page7.PERiskMa.Text = "1:" + Util.convertRisk2Odds(trisomyRateP100);
+            this.Page7.PERiskMa.Text = "1:" + Util.convertRisk2Odds(peRisk);
             // The first value is the prior from maternal factors, and the second is that prior
             // multiplied by the marker likelihood ratio.
-            this.Page7.PERiskMaSum.Text = "1:" + Util.convertRisk2Odds(trisomyRateP100 * gaussA);
+            this.Page7.PERiskMaSum.Text = "1:" + Util.convertRisk2Odds(peRisk * gaussA);
 
 
             return "LR: " + gaussA + "LR2: " + Bdet / Adet;
@@ -973,7 +973,7 @@ namespace Lormebex.Ciaza.Ciaza11
             else if (multiGestation == 2)
                 message += "ciąża mnoga, 2-kosmówkowa\n";
 
-            DateTime studyDate = Convert.ToDateTime(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[DaneOsoboweDataModule.WIEK_KEY]);
+            DateTime birthDate = Convert.ToDateTime(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[DaneOsoboweDataModule.WIEK_KEY]);
 
 
             // Without a due date the gestational age comes from Page1.Weeks. For example, 12.5
@@ -986,12 +986,12 @@ namespace Lormebex.Ciaza.Ciaza11
 
             message += "termin porodu = " + dGoal.ToShortDateString() + "\n";
             //    // wiek ciazy w momencie porodu
-            var ageGoal = (dGoal - studyDate).TotalDays / 365.25;
+            var ageGoal = (dGoal - birthDate).TotalDays / 365.25;
 
             //obliczanie wieku matki w dniu badania:
-            var interval = (Page1.Opis.DataBadania.Value - studyDate).TotalDays / 365.25;
+            var maternalAge = (Page1.Opis.DataBadania.Value - birthDate).TotalDays / 365.25;
 
-            message += "wiek matki w dniu badania :" + Math.Round(interval, 1) + "\n";
+            message += "wiek matki w dniu badania :" + Math.Round(maternalAge, 1) + "\n";
 
             // The ages are clamped to 20–45 only after the message has recorded the unclamped age.
             // The prior therefore uses the clamped age while the tooltip shows the real one.
@@ -999,20 +999,20 @@ namespace Lormebex.Ciaza.Ciaza11
                 ageGoal = 45;
             if (ageGoal < 20)
                 ageGoal = 20;
-            if (interval > 45)
-                interval = 45;
-            if (interval < 20)
-                interval = 20;
+            if (maternalAge > 45)
+                maternalAge = 45;
+            if (maternalAge < 20)
+                maternalAge = 20;
             
 
             // The prior is indexed 0 = T21, 1 = T18, 2 = T13, and every likelihood ratio array
             // below follows the same order.
-            double[] prior = Util.calcMaternalRisk_StudyDate(interval, delDays / 7d);
+            double[] prior = Util.calcMaternalRisk_StudyDate(maternalAge, delDays / 7d);
 
             // A value of +Infinity in a ratio array means "not measured". CutOff skips it and
             // uncheckdisable shows "-".
             double[] lr = new double[] { double.PositiveInfinity, double.PositiveInfinity, double.PositiveInfinity };
-            string RisksFromAnamnesis = "-";
+            string nasalBoneRiskString = "-";
            
 
 
@@ -1033,7 +1033,7 @@ namespace Lormebex.Ciaza.Ciaza11
             {
                 if (Page3.radioButton3.Checked)
                 {
-                    RisksFromAnamnesis = "niewidoczna";
+                    nasalBoneRiskString = "niewidoczna";
                     lr[0] = 22.8777;
                     lr[1] = 20.179;
                     lr[2] = 17.2053;
@@ -1041,13 +1041,13 @@ namespace Lormebex.Ciaza.Ciaza11
 
                 if (Page3.radioButton4.Checked)
                 {
-                    RisksFromAnamnesis = "widoczna";
+                    nasalBoneRiskString = "widoczna";
                     lr[0] = 0.4124;
                     lr[1] = 0.4849;
                     lr[2] = 0.5648;
                 }
             }
-            message += "kość nosowa: " + RisksFromAnamnesis+"\n";
+            message += "kość nosowa: " + nasalBoneRiskString+"\n";
 
             double[] mix_NT = Util.calcLRFromMixtureNT(crl, NT);
 
