@@ -280,12 +280,12 @@ namespace Lormebex.Ciaza.Ciaza11
 
                 if (page1.nrCiazy2WybranyTypDaty != null && page1.nrCiazy2WybranyTypDaty.ContainsKey(nrCiazy))
                 {
-                    int tmp = page1.nrCiazy2WybranyTypDaty[nrCiazy];
-                    if (tmp == 3)
+                    int typDaty = page1.nrCiazy2WybranyTypDaty[nrCiazy];
+                    if (typDaty == 3)
                     {
                         page1.radioButton1.Checked = true;
                     }
-                    else if (tmp == 1)
+                    else if (typDaty == 1)
                     {
                         page1.radioButtonTransfer.Checked = true;
                     }
@@ -605,11 +605,11 @@ namespace Lormebex.Ciaza.Ciaza11
             var birthDate = Convert.ToDateTime(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[DaneOsoboweDataModule.WIEK_KEY]); ;
 
             DateTime dGoal = this.Page1.Opis.DataBadania.Value.AddYears(2);
-            object[] obj = ((DataList)data[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
-            for (int i = 0; i < obj.Length; i++)
+            object[] dueDates = ((DataList)data[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
+            for (int i = 0; i < dueDates.Length; i++)
             {
                 DateTime dt;
-                bool parsed = DateTime.TryParse((string)obj[i], out dt);
+                bool parsed = DateTime.TryParse((string)dueDates[i], out dt);
                 if (i == Page7.ZarodekSelector.CurrentItem - 1)
                 {
                     if (DateTime.TryParse(Page3.TerminCRL.Text, out dt) && dGoal > dt)
@@ -896,11 +896,11 @@ namespace Lormebex.Ciaza.Ciaza11
             // live text box value is used instead of the stored one, because it may not have been
             // saved yet.
             Ciaza11DataModule ciaza = data;
-            object[] arr = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.CRL_KEY);
+            object[] crls = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.CRL_KEY);
 
-            for (int i = 0; i < arr.Length; i++)
+            for (int i = 0; i < crls.Length; i++)
             {
-                var d = (double)arr[i];
+                var d = (double)crls[i];
                 if ((i + 1 == Page7.ZarodekSelector.CurrentItem) && (crl < this.Page3.CRL.DoubleValue))
                 {
                     crl = this.Page3.CRL.DoubleValue;
@@ -920,11 +920,11 @@ namespace Lormebex.Ciaza.Ciaza11
             // keeps the earliest due date of all embryos, taking the current embryo's date from
             // the TerminCRL box.
             DateTime dGoal = this.Page1.Opis.DataBadania.Value.AddYears(2);
-            object[] obj = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
-            for (int i = 0; i < obj.Length; i++)
+            object[] dueDates = ((DataList)ciaza[Ciaza11DataModule.ZARODKI_KEY]).getAllObjectsValue(ZarodekDataModule.TERMIN_CRL_KEY);
+            for (int i = 0; i < dueDates.Length; i++)
             {
                 DateTime dt;
-                bool parsed = DateTime.TryParse((string)obj[i], out dt);
+                bool parsed = DateTime.TryParse((string)dueDates[i], out dt);
                 if (i == Page7.ZarodekSelector.CurrentItem - 1)
                 {
                     if (DateTime.TryParse(Page3.TerminCRL.Text, out dt) && dGoal > dt)
@@ -1641,40 +1641,40 @@ namespace Lormebex.Ciaza.Ciaza11
             rLR18 = Math.Abs(rLR18);
             rLR13 = Math.Abs(rLR13);
 
-            double testValue = prior[0];
-            Page7.TrisomyRiskMaT21.Text = "1:" + Util.convertRisk2Odds(testValue);
+            double risk = prior[0];
+            Page7.TrisomyRiskMaT21.Text = "1:" + Util.convertRisk2Odds(risk);
 
             // Major markers act as a floor: the combined risk is never shown lower than the risk a
             // major finding implies. An infinite value means no major finding.
-            testValue = prior[0] * rLR21;
-            if ((!double.IsInfinity(majorMarkersRisk[0])) && (testValue < majorMarkersRisk[0]))
-                testValue = majorMarkersRisk[0];
+            risk = prior[0] * rLR21;
+            if ((!double.IsInfinity(majorMarkersRisk[0])) && (risk < majorMarkersRisk[0]))
+                risk = majorMarkersRisk[0];
 
             Page7.TrisomyRiskSumT21.Text = "1:" +
-               Util.convertRisk2Odds(testValue);
+               Util.convertRisk2Odds(risk);
 
-            testValue = prior[1];
+            risk = prior[1];
             Page7.TrisomyRiskMaT18.Text = "1:" +
                 Util.convertRisk2Odds(prior[1]);
            
-            testValue = prior[1] * rLR18;
-            if ((!double.IsInfinity(majorMarkersRisk[1])) && (testValue < majorMarkersRisk[1]))
-                testValue = majorMarkersRisk[1];
+            risk = prior[1] * rLR18;
+            if ((!double.IsInfinity(majorMarkersRisk[1])) && (risk < majorMarkersRisk[1]))
+                risk = majorMarkersRisk[1];
             Page7.TrisomyRiskSumT18.Text = "1:" +
             (
-                Util.convertRisk2Odds(testValue));
+                Util.convertRisk2Odds(risk));
 
-            testValue = prior[2];
+            risk = prior[2];
             Page7.TrisomyRiskMaT13.Text = "1:" +
                 Util.convertRisk2Odds(prior[2]);
 
-            testValue = prior[2] * rLR13;
-            if ((!double.IsInfinity(majorMarkersRisk[2])) && (testValue < majorMarkersRisk[2]))
-                testValue = majorMarkersRisk[2];
+            risk = prior[2] * rLR13;
+            if ((!double.IsInfinity(majorMarkersRisk[2])) && (risk < majorMarkersRisk[2]))
+                risk = majorMarkersRisk[2];
 
             Page7.TrisomyRiskSumT13.Text = "1:" +
             (
-                Util.convertRisk2Odds(testValue));
+                Util.convertRisk2Odds(risk));
 
             
 
@@ -1900,12 +1900,12 @@ namespace Lormebex.Ciaza.Ciaza11
             }
             else
             {
-                DateTime date2;
+                DateTime terminPorodu;
                 DateTime d = this.Page1.Opis.DataBadania.Value;
                 d = d.AddDays(280);
                 //Odejmowanie Crl od dlugosci ciazy(280 dni,potomodrzucanie dni jak dla tygonia i zapisanie w daniach)
-                date2 = d.AddDays(-suma / point.Y);
-                this.Page3.TerminCRL.Text = date2.ToShortDateString();
+                terminPorodu = d.AddDays(-suma / point.Y);
+                this.Page3.TerminCRL.Text = terminPorodu.ToShortDateString();
                 // Runs after TerminCRL is set, so Page3's own handler sees the new date.
                 this.Page3.CRL_TextChanged(null, null);
             }
