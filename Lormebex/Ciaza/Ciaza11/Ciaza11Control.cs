@@ -102,7 +102,7 @@ namespace Lormebex.Ciaza.Ciaza11
         private void Page1_PlodIloscChanged(Page1 page1)
 		{
 			bool ciazaMnoga = page1.checkBoxCiazaMnoga.Checked;
-            Page1_setMultiplikators(ciazaMnoga);
+            setCiazaMnoga(ciazaMnoga);
 		}
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Lormebex.Ciaza.Ciaza11
         /// CurrentItem is moved to the last item so that Minus removes it. This repeats until one
         /// item remains, and a multiple pregnancy keeps all items.
         /// </summary>
-        public void Page1_setMultiplikators(bool ciazaMnoga)
+        public void setCiazaMnoga(bool ciazaMnoga)
         {
             ItemSelector selector = this.Page3.ZarodekSelector;
             
@@ -194,8 +194,8 @@ namespace Lormebex.Ciaza.Ciaza11
             
             //ustaw checkbox cia/za mnoga na zaleznie od ilosci zarodkow
             this.Page1.checkBoxCiazaMnoga.Checked = this.Page3.ZarodekSelector.MaxItems > 1;
-            //potem multiplikatory
-            Page1_setMultiplikators(this.Page3.ZarodekSelector.MaxItems > 1);
+            //potem ciaza mnoga na stronach
+            setCiazaMnoga(this.Page3.ZarodekSelector.MaxItems > 1);
             
             calcTrisomiaButton();
         }
