@@ -56,9 +56,9 @@ namespace Lormebex.Tests
         }
 
         /// <summary>
-        /// E1 and E2: CRL 56 mm, nasal bone absent, then the Trisomia tab with the assessment on.
+        /// CRL 56 mm, nasal bone absent, then the Trisomia tab with the assessment on.
         /// </summary>
-        private static void PrzykladE2(Ciaza11Control c)
+        private static void NiewidocznaKoscNosowa(Ciaza11Control c)
         {
             c.Page3.CRL.Text = "56";
             c.Page3.KoszNosowaCheck.Checked = true;
@@ -290,7 +290,7 @@ namespace Lormebex.Tests
             {
                 c.Page5.checkBoxZastawkaTrojdzielna.Checked = true;
                 c.Page5.radioZastawkaTrojNieprawidlowa.Checked = true;
-                PrzykladE2(c);
+                NiewidocznaKoscNosowa(c);
                 // T21: 22.8777 × 60.39996 > 1000, so both rows are scaled to a product of 1000.
                 Assert.Equal(new[] { "19,46", "51,38" }, new[] { c.Page7.TrisomyLR_NB21.Text, c.Page7.TrisomyLR_TR21.Text });
                 Assert.Equal(Color.Crimson, c.Page7.TrisomyLR_NB21.BackColor);
@@ -302,7 +302,7 @@ namespace Lormebex.Tests
             {
                 // NT's T21 ratio is clipped up to 0.2, 1:60 × 0.2 is 1:300: below 1:100, so the nasal bone counts.
                 c.Page3.NT.Text = "1.0";
-                PrzykladE2(c);
+                NiewidocznaKoscNosowa(c);
                 Assert.Equal(new[] { "0,2", "22,88" }, new[] { c.Page7.TrisomyLR_NT21.Text, c.Page7.TrisomyLR_NB21.Text });
                 Assert.Equal(Color.Crimson, c.Page7.TrisomyLR_NT21.BackColor);
                 Assert.Equal(SystemColors.Control, c.Page7.TrisomyLR_NB21.BackColor);
@@ -315,7 +315,7 @@ namespace Lormebex.Tests
             Ciaza11Control c;
             using (MainForm form = Open(out c))
             {
-                PrzykladE2(c);
+                NiewidocznaKoscNosowa(c);
                 Pappa.Pappa p = c.Page7.pappa1;
                 p.HeightMaternal.Text = "170";
                 Assert.Equal("", c.Page7.PERiskMa.Text);
@@ -338,7 +338,7 @@ namespace Lormebex.Tests
             Ciaza11Control c;
             using (MainForm form = Open(out c))
             {
-                PrzykladE2(c);
+                NiewidocznaKoscNosowa(c);
                 Pappa.Pappa p = c.Page7.pappa1;
                 p.dataBadania.Value = new DateTime(2024, 3, 1);
                 p.checkBoxPappa.Checked = p.radioButtonUlPappa.Checked = true;
@@ -359,7 +359,7 @@ namespace Lormebex.Tests
             Ciaza11Control c;
             using (MainForm form = Open(out c))
             {
-                PrzykladE2(c);
+                NiewidocznaKoscNosowa(c);
                 string bez = form.CreateRender().Text;
                 Assert.Contains("\nOcena zarodka\nCRL: 56\u00A0mm\nTermin porodu wg CRL: 13.09.2024\nKość nosowa: niewidoczna\nTrisomia\nNieródka\n\n \nBadanie wykonał ", bez);
                 c.Page7.checkBox6.Checked = c.Page7.checkBox7.Checked = true;
@@ -378,7 +378,7 @@ namespace Lormebex.Tests
         [Fact]
         public void UtilFollowsThePublishedFigures()
         {
-            // Normal distribution function (A&S 26.2.17) and the PE check of the gap list.
+            // Normal distribution function (A&S 26.2.17) and the PE check.
             Assert.Equal(0.5, Util.Gauss(0, 1, 0), 7);
             Assert.Equal(0.9750021, Util.Gauss(0, 1, 1.96), 6);
             Assert.Equal(0.0066733, Util.Gauss(54.03193, 6.8833, 37), 6);
