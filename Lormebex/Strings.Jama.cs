@@ -8,7 +8,7 @@ namespace Lormebex
         /// </summary>
         public static class Jama
         {
-            public static readonly string[] ECHOGENICZONSC_WATROBY = { "prawidłowa", "podwyższona", "obniżona", "niejednorodna" };
+            public static readonly string[] ECHOGENICZNOSC_WATROBY = { "prawidłowa", "podwyższona", "obniżona", "niejednorodna" };
             public static readonly string[] PLYN_WOLNY = { "w niewielkiej ilości", "w umiarkowanej ilości", "w dużej ilości" };
             public static readonly string[] WNIOSKI_WATROBA = { "wątroba bez zmian", "stłuszczenie wątroby", "powiększenie wątroby", "obraz odpowiadający marskości wątroby", "cechy zastoju żylnego w wątrobie", "zmiana(y) ogniskowa(e) w wątrobie:" };
             public static readonly string[] WNIOSKI_WATROBA_ZMIANA = { "torbiel", "naczyniak", "ognisko stłuszczenia", "zmiana lita", "zwapnienie" };

@@ -18,7 +18,7 @@ namespace Lormebex.JamaBrzuszna
 		public static readonly string SZEROKOSC_TRZON_KEY2 = "szer_trzon2";
 		public static readonly string OBJETOSC_KEY2 = "objetosc2";
 
-		public static readonly string WIElKOSC_RODZ_KEY = "wielkosc_rodz";
+		public static readonly string WIELKOSC_RODZ_KEY = "wielkosc_rodz";
 		public static readonly string BUDOWA_ECHOGEN_KEY = "bud_echogen";
 		public static readonly string OBRYS_TRZONU_KEY = "obrys_trzonu";
 		public static readonly string ADENOMIOZA_KEY = "adenomioza";
@@ -86,7 +86,7 @@ namespace Lormebex.JamaBrzuszna
 			this[AP_TRZON_KEY2] = 0.0;
 			this[SZEROKOSC_TRZON_KEY2] = 0.0;
 
-			this[WIElKOSC_RODZ_KEY] = 1;
+			this[WIELKOSC_RODZ_KEY] = 1;
 			this[BUDOWA_ECHOGEN_KEY] = 1;
 			this[OBRYS_TRZONU_KEY] = 1;
 			this[ADENOMIOZA_KEY] = false;
@@ -175,7 +175,7 @@ namespace Lormebex.JamaBrzuszna
 				this[OBJETOSC_KEY] = page.Objetosc.Text;
 				this[OBJETOSC_KEY2] = page.objetosc2.Text;
 				this[TOTALNE_KEY] = GetRadioData(page.UsuniecieGroup);
-				this[WIElKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
+				this[WIELKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
 				this[BUDOWA_ECHOGEN_KEY] = GetRadioData(page.EchogenPanel);
 				this[OBRYS_TRZONU_KEY] = GetRadioData(page.ObrysTrzonuPanel);
 				this[ADENOMIOZA_KEY] = page.Adenomioza.Checked;
@@ -255,7 +255,7 @@ namespace Lormebex.JamaBrzuszna
 				page.Objetosc.Text = GetString(OBJETOSC_KEY);
 				page.objetosc2.Text = GetString(OBJETOSC_KEY2);
 				SetRadioData(TOTALNE_KEY, page.UsuniecieGroup);
-				SetRadioData(WIElKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
+				SetRadioData(WIELKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
 				SetRadioData(BUDOWA_ECHOGEN_KEY, page.EchogenPanel);
 				SetRadioData(OBRYS_TRZONU_KEY, page.ObrysTrzonuPanel);
 				page.Adenomioza.Checked = GetBool(ADENOMIOZA_KEY);
@@ -525,9 +525,9 @@ namespace Lormebex.JamaBrzuszna
 					}
 				}
 
-				// The budowa variable is reused here for the size category from WIElKOSC_RODZ_KEY:
+				// The budowa variable is reused here for the size category from WIELKOSC_RODZ_KEY:
 				// 1 is normal, 2 enlarged, 3 reduced. Any other value prints no word.
-				budowa = GetInt(WIElKOSC_RODZ_KEY);
+				budowa = GetInt(WIELKOSC_RODZ_KEY);
 
 				// The comma before the size word is added only if at least one of the first body's
 				// three measurements is set. The volume and the second body's values do not count

@@ -16,7 +16,7 @@ namespace Lormebex.JamaBrzuszna
 		public static readonly string INNA_ECHOGENICZNOSC_KEY   = "inna_echogen";
 		public static readonly string PIEN_KEY                  = "pien";
 		public static readonly string PIEN_NIEPRAWIDLOWY_KEY    = "pien_niep";
-		public static readonly string ZOLCIOWY_KEY_KEY                = "zolc";
+		public static readonly string ZOLCIOWY_KEY              = "zolc";
 		public static readonly string ZOLCIOWY_SRED_KEY         = "zolc_sred";
 		public static readonly string ZOLCIOWY_KOMENT_KEY       = "zolc_koment";
 		public static readonly string TETNICA_KEY               = "tetn";
@@ -50,7 +50,7 @@ namespace Lormebex.JamaBrzuszna
 		public static readonly string WYMIARY_PLAT_OB_KEY       = "wymiary_plat_ob";
 		public static readonly string INNA_WIELKOSC_KEY         = "inna_wielkosc";
 
-		public static readonly string INNY_PLAY_KEY         = "inny_plat";
+		public static readonly string INNY_PLAT_KEY         = "inny_plat";
 		
 		public WatrobaDataModule()
 		{
@@ -71,7 +71,7 @@ namespace Lormebex.JamaBrzuszna
 				map.Register(INNA_ECHOGENICZNOSC_KEY,page.InnaEchogenicznosc,typeof(string));
 				map.Register(PIEN_KEY,page.PienGroup,typeof(RadioButton));
 				map.Register(PIEN_NIEPRAWIDLOWY_KEY,page.NieprawidlowyPien,typeof(string));
-				map.Register(ZOLCIOWY_KEY_KEY,page.ZolciowyGroup,typeof(RadioButton));
+				map.Register(ZOLCIOWY_KEY,page.ZolciowyGroup,typeof(RadioButton));
 				map.Register(ZOLCIOWY_SRED_KEY,page.SrednicaZolciowy,typeof(int));
 				map.Register(ZOLCIOWY_KOMENT_KEY,page.NieprawidlowosciZolciowy,typeof(string));
 				map.Register(TETNICA_KEY,page.TetnicaWatrobowaGroup,typeof(RadioButton));
@@ -93,7 +93,7 @@ namespace Lormebex.JamaBrzuszna
 				map.Register(WYMIARY_PLAT_KEY,page.WymiaryPlat,typeof(string));
 				map.Register(INNA_WIELKOSC_KEY,page.InnaWielkosc,typeof(string));
 
-				map.Register(INNY_PLAY_KEY,page.InnyPlat,typeof(string));
+				map.Register(INNY_PLAT_KEY,page.InnyPlat,typeof(string));
 				
 			}
 			if (control is Page3)
@@ -129,7 +129,7 @@ namespace Lormebex.JamaBrzuszna
 			this[INNA_ECHOGENICZNOSC_KEY] = "";
 			this[PIEN_KEY] = 1;
 			this[PIEN_NIEPRAWIDLOWY_KEY] = "";
-			this[ZOLCIOWY_KEY_KEY] = 1;
+			this[ZOLCIOWY_KEY] = 1;
 			this[ZOLCIOWY_SRED_KEY] = 0.0;
 			this[ZOLCIOWY_KOMENT_KEY] = "";
 			this[TETNICA_KEY] = 1;
@@ -165,7 +165,7 @@ namespace Lormebex.JamaBrzuszna
 			this[WYMIARY_PLAT_KEY] = "";
 			this[INNA_WIELKOSC_KEY] = "";
 
-			this[INNY_PLAY_KEY] = "";
+			this[INNY_PLAT_KEY] = "";
 		}
 		
 		public override void GetData(Control control)
@@ -240,7 +240,7 @@ namespace Lormebex.JamaBrzuszna
 			// table by index.
 			if (echogen != 5)
 			{
-				render.Write(Strings.GetString(echogen,Strings.Jama.ECHOGENICZONSC_WATROBY));
+				render.Write(Strings.GetString(echogen,Strings.Jama.ECHOGENICZNOSC_WATROBY));
 			}
 			else
 			{
@@ -277,7 +277,7 @@ namespace Lormebex.JamaBrzuszna
 			render.Write(". ");
 			
 			render.Write("Przewód żółciowy wspólny: ");
-			pien = GetInt(ZOLCIOWY_KEY_KEY);
+			pien = GetInt(ZOLCIOWY_KEY);
 			if (pien == 1)
 				render.Write("nieposzerzony");
 			if (pien == 2)
@@ -344,7 +344,7 @@ namespace Lormebex.JamaBrzuszna
 				render.Write(", CL/RL: "+GetDouble(CLRL_KEY).ToString(INV));
 			}
 			if (pien == 3)
-				render.Write(GetString(INNY_PLAY_KEY));
+				render.Write(GetString(INNY_PLAT_KEY));
 			// Dimensions are added independently of the chosen caudate-lobe option, as the text
 			// already entered plus " mm".
 			if (GetBool(WYMIARY_PLAT_OB_KEY))
