@@ -89,7 +89,7 @@ namespace Lormebex.JamaBrzuszna
 				dataMap.Register(PRZEBIEG_KEY, page6.PrzebiegPanel, typeof(RadioButton));
 				dataMap.Register(PRZEBIEG_NIEPRAWIDLOWY_KEY, page6.NieprawidlowyPrzebieg, typeof(string));
 
-				dataMap.Register(PODATNA_KEY, page6.PpodatnaPanel, typeof(RadioButton));
+				dataMap.Register(PODATNA_KEY, page6.PodatnaPanel, typeof(RadioButton));
 				dataMap.Register(BUDOWA_ZYLY_KEY, page6.BudowaZylyPanel, typeof(RadioButton));
 				dataMap.Register(NIEPRAWIDLOWOSCI_KEY, page6.Nieprawidlowosci, typeof(string));
 				

@@ -11,7 +11,7 @@ namespace Lormebex.JamaBrzuszna
 	public class GPage2 : Lormebex.Ginekologia.Page2
 	{
 		public CheckBox checkBoxEndometrium;
-		public GroupBox EndometruimGroup;
+		public GroupBox EndometriumGroup;
 		private RadioButton radioButton1;
 		public NumericTextBox GruboscEndometrium;
 		private Label label1;
@@ -38,7 +38,7 @@ namespace Lormebex.JamaBrzuszna
 		private void InitializeComponent()
 		{
 			this.checkBoxEndometrium = new CheckBox();
-			this.EndometruimGroup = new GroupBox();
+			this.EndometriumGroup = new GroupBox();
 			this.radioButton1 = new RadioButton();
 			this.GruboscEndometrium = new NumericTextBox();
 			this.label1 = new Label();
@@ -56,7 +56,7 @@ namespace Lormebex.JamaBrzuszna
 			this.radioButton6 = new RadioButton();
 			this.radioButton7 = new RadioButton();
 			this.InnaEchostruktura = new TextBox();
-			this.EndometruimGroup.SuspendLayout();
+			this.EndometriumGroup.SuspendLayout();
 			this.PlynPanel.SuspendLayout();
 			this.EchostrukturaGroup.SuspendLayout();
 			this.SuspendLayout();
@@ -65,17 +65,17 @@ namespace Lormebex.JamaBrzuszna
 			this.checkBoxEndometrium.Size = new Size(109, 24);
 			this.checkBoxEndometrium.TabIndex = 100;
 			this.checkBoxEndometrium.Text = "Endometrium";
-			// EndometruimGroup
-			this.EndometruimGroup.Controls.Add(this.radioButton1);
-			this.EndometruimGroup.Controls.Add(this.GruboscEndometrium);
-			this.EndometruimGroup.Controls.Add(this.label1);
-			this.EndometruimGroup.Controls.Add(this.radioButton2);
-			this.EndometruimGroup.Location = new Point(8, 474);
-			this.EndometruimGroup.Name = "EndometruimGroup";
-			this.EndometruimGroup.Size = new Size(632, 48);
-			this.EndometruimGroup.TabIndex = 101;
-			this.EndometruimGroup.TabStop = false;
-			this.EndometruimGroup.Text = "Endometrium";
+			// EndometriumGroup
+			this.EndometriumGroup.Controls.Add(this.radioButton1);
+			this.EndometriumGroup.Controls.Add(this.GruboscEndometrium);
+			this.EndometriumGroup.Controls.Add(this.label1);
+			this.EndometriumGroup.Controls.Add(this.radioButton2);
+			this.EndometriumGroup.Location = new Point(8, 474);
+			this.EndometriumGroup.Name = "EndometriumGroup";
+			this.EndometriumGroup.Size = new Size(632, 48);
+			this.EndometriumGroup.TabIndex = 101;
+			this.EndometriumGroup.TabStop = false;
+			this.EndometriumGroup.Text = "Endometrium";
 			this.radioButton1.Location = new Point(8, 16);
 			this.radioButton1.Size = new Size(81, 24);
 			this.radioButton1.TabIndex = 0;
@@ -159,7 +159,7 @@ namespace Lormebex.JamaBrzuszna
 			// GPage2
 			//
 			this.Controls.Add(this.checkBoxEndometrium);
-			this.Controls.Add(this.EndometruimGroup);
+			this.Controls.Add(this.EndometriumGroup);
 			this.Controls.Add(this.PlynCheck);
 			this.Controls.Add(this.PlynPanel);
 			this.Controls.Add(this.Plyn);
@@ -169,7 +169,7 @@ namespace Lormebex.JamaBrzuszna
 			this.Controls.Add(this.EchostrukturaGroup);
 			this.Name = "GPage2";
 			this.Size = new Size(632, 624);
-			this.EndometruimGroup.ResumeLayout(false);
+			this.EndometriumGroup.ResumeLayout(false);
 			this.PlynPanel.ResumeLayout(false);
 			this.EchostrukturaGroup.ResumeLayout(false);
 			this.ResumeLayout(false);

@@ -185,7 +185,7 @@ namespace Lormebex.JamaBrzuszna
 			{
 				var page = control as GPage2;
 				this[ENDOMETRIUM_CHECK] = page.checkBoxEndometrium.Checked;
-				this[ENDOMETRIUM_KEY] = GetRadioData(page.EndometruimGroup);
+				this[ENDOMETRIUM_KEY] = GetRadioData(page.EndometriumGroup);
 				this[ENDO_GRUB_KEY] = page.GruboscEndometrium.DoubleValue;
 
 				this[PLYN_OB_KEY] = page.PlynCheck.Checked;
@@ -278,7 +278,7 @@ namespace Lormebex.JamaBrzuszna
 			if (control is GPage2)
 			{
 				var page = control as GPage2;
-				SetRadioData(ENDOMETRIUM_KEY, page.EndometruimGroup);
+				SetRadioData(ENDOMETRIUM_KEY, page.EndometriumGroup);
 				page.checkBoxEndometrium.Checked = GetBool(ENDOMETRIUM_CHECK);
 				SetNumeric(ENDO_GRUB_KEY, page.GruboscEndometrium);
 				page.PlynCheck.Checked = GetBool(PLYN_OB_KEY);

@@ -18,7 +18,7 @@ namespace Lormebex.JamaBrzuszna
 		private RadioButton radioButton4;
 		private Label label1;
 		public TextBox CholeKomentarz;
-		public GroupBox WIelkoscGroup;
+		public GroupBox WielkoscGroup;
 		private RadioButton radioButton5;
 		private RadioButton radioButton6;
 		private Label label2;
@@ -91,7 +91,7 @@ namespace Lormebex.JamaBrzuszna
 			this.radioButton4 = new RadioButton();
 			this.label1 = new Label();
 			this.CholeKomentarz = new TextBox();
-			this.WIelkoscGroup = new GroupBox();
+			this.WielkoscGroup = new GroupBox();
 			this.radioButton5 = new RadioButton();
 			this.radioButton6 = new RadioButton();
 			this.label2 = new Label();
@@ -140,7 +140,7 @@ namespace Lormebex.JamaBrzuszna
 			this.radioButton26 = new RadioButton();
 			this.InneWnioski = new TextBox();
 			this.CholeGroup.SuspendLayout();
-			this.WIelkoscGroup.SuspendLayout();
+			this.WielkoscGroup.SuspendLayout();
 			this.ScianaGroup.SuspendLayout();
 			this.PogrubialaPanel.SuspendLayout();
 			this.OkolicaGroup.SuspendLayout();
@@ -189,23 +189,23 @@ namespace Lormebex.JamaBrzuszna
 			this.CholeKomentarz.Name = "CholeKomentarz";
 			this.CholeKomentarz.Size = new Size(108, 20);
 			this.CholeKomentarz.TabIndex = 5;
-			// WIelkoscGroup
-			this.WIelkoscGroup.Controls.Add(this.radioButton5);
-			this.WIelkoscGroup.Controls.Add(this.radioButton6);
-			this.WIelkoscGroup.Controls.Add(this.label2);
-			this.WIelkoscGroup.Controls.Add(this.Dlugosc);
-			this.WIelkoscGroup.Controls.Add(this.label3);
-			this.WIelkoscGroup.Controls.Add(this.label4);
-			this.WIelkoscGroup.Controls.Add(this.Szerokosc);
-			this.WIelkoscGroup.Controls.Add(this.label5);
-			this.WIelkoscGroup.Controls.Add(this.radioButton7);
-			this.WIelkoscGroup.Controls.Add(this.radioButton8);
-			this.WIelkoscGroup.Location = new Point(8, 84);
-			this.WIelkoscGroup.Name = "WIelkoscGroup";
-			this.WIelkoscGroup.Size = new Size(632, 74);
-			this.WIelkoscGroup.TabIndex = 2;
-			this.WIelkoscGroup.TabStop = false;
-			this.WIelkoscGroup.Text = "Wielkość";
+			// WielkoscGroup
+			this.WielkoscGroup.Controls.Add(this.radioButton5);
+			this.WielkoscGroup.Controls.Add(this.radioButton6);
+			this.WielkoscGroup.Controls.Add(this.label2);
+			this.WielkoscGroup.Controls.Add(this.Dlugosc);
+			this.WielkoscGroup.Controls.Add(this.label3);
+			this.WielkoscGroup.Controls.Add(this.label4);
+			this.WielkoscGroup.Controls.Add(this.Szerokosc);
+			this.WielkoscGroup.Controls.Add(this.label5);
+			this.WielkoscGroup.Controls.Add(this.radioButton7);
+			this.WielkoscGroup.Controls.Add(this.radioButton8);
+			this.WielkoscGroup.Location = new Point(8, 84);
+			this.WielkoscGroup.Name = "WielkoscGroup";
+			this.WielkoscGroup.Size = new Size(632, 74);
+			this.WielkoscGroup.TabIndex = 2;
+			this.WielkoscGroup.TabStop = false;
+			this.WielkoscGroup.Text = "Wielkość";
 			this.radioButton5.Location = new Point(8, 16);
 			this.radioButton5.Size = new Size(102, 24);
 			this.radioButton5.TabIndex = 0;
@@ -439,7 +439,7 @@ namespace Lormebex.JamaBrzuszna
 			//
 			this.Controls.Add(this.CholeCheckBox);
 			this.Controls.Add(this.CholeGroup);
-			this.Controls.Add(this.WIelkoscGroup);
+			this.Controls.Add(this.WielkoscGroup);
 			this.Controls.Add(this.ScianaGroup);
 			this.Controls.Add(this.checkBoxOkolica);
 			this.Controls.Add(this.OkolicaGroup);
@@ -454,7 +454,7 @@ namespace Lormebex.JamaBrzuszna
 			this.Name = "Page13";
 			this.Size = new Size(648, 698);
 			this.CholeGroup.ResumeLayout(false);
-			this.WIelkoscGroup.ResumeLayout(false);
+			this.WielkoscGroup.ResumeLayout(false);
 			this.ScianaGroup.ResumeLayout(false);
 			this.PogrubialaPanel.ResumeLayout(false);
 			this.OkolicaGroup.ResumeLayout(false);

@@ -30,7 +30,7 @@ namespace Lormebex.JamaBrzuszna
 		private Label label5;
 		public TextBox Komentarz;
 		private GroupBox groupBox2;
-		public Panel PpodatnaPanel;
+		public Panel PodatnaPanel;
 		private RadioButton radioButton7;
 		private RadioButton radioButton8;
 		public Panel BudowaZylyPanel;
@@ -80,7 +80,7 @@ namespace Lormebex.JamaBrzuszna
 			this.label5 = new Label();
 			this.Komentarz = new TextBox();
 			this.groupBox2 = new GroupBox();
-			this.PpodatnaPanel = new Panel();
+			this.PodatnaPanel = new Panel();
 			this.radioButton7 = new RadioButton();
 			this.radioButton8 = new RadioButton();
 			this.BudowaZylyPanel = new Panel();
@@ -107,7 +107,7 @@ namespace Lormebex.JamaBrzuszna
 			this.BudowaPanel.SuspendLayout();
 			this.PrzebiegPanel.SuspendLayout();
 			this.groupBox2.SuspendLayout();
-			this.PpodatnaPanel.SuspendLayout();
+			this.PodatnaPanel.SuspendLayout();
 			this.BudowaZylyPanel.SuspendLayout();
 			this.OdejscieGroup.SuspendLayout();
 			this.groupBox3.SuspendLayout();
@@ -213,7 +213,7 @@ namespace Lormebex.JamaBrzuszna
 			this.Komentarz.Size = new Size(539, 20);
 			this.Komentarz.TabIndex = 11;
 			// groupBox2
-			this.groupBox2.Controls.Add(this.PpodatnaPanel);
+			this.groupBox2.Controls.Add(this.PodatnaPanel);
 			this.groupBox2.Controls.Add(this.BudowaZylyPanel);
 			this.groupBox2.Controls.Add(this.Nieprawidlowosci);
 			this.groupBox2.Location = new Point(8, 138);
@@ -221,13 +221,13 @@ namespace Lormebex.JamaBrzuszna
 			this.groupBox2.TabIndex = 1;
 			this.groupBox2.TabStop = false;
 			this.groupBox2.Text = "Żyła próżna dolna";
-			// PpodatnaPanel
-			this.PpodatnaPanel.Controls.Add(this.radioButton7);
-			this.PpodatnaPanel.Controls.Add(this.radioButton8);
-			this.PpodatnaPanel.Location = new Point(8, 16);
-			this.PpodatnaPanel.Name = "PpodatnaPanel";
-			this.PpodatnaPanel.Size = new Size(317, 26);
-			this.PpodatnaPanel.TabIndex = 0;
+			// PodatnaPanel
+			this.PodatnaPanel.Controls.Add(this.radioButton7);
+			this.PodatnaPanel.Controls.Add(this.radioButton8);
+			this.PodatnaPanel.Location = new Point(8, 16);
+			this.PodatnaPanel.Name = "PodatnaPanel";
+			this.PodatnaPanel.Size = new Size(317, 26);
+			this.PodatnaPanel.TabIndex = 0;
 			this.radioButton7.Location = new Point(0, 0);
 			this.radioButton7.Size = new Size(144, 24);
 			this.radioButton7.TabIndex = 0;
@@ -349,7 +349,7 @@ namespace Lormebex.JamaBrzuszna
 			this.BudowaPanel.ResumeLayout(false);
 			this.PrzebiegPanel.ResumeLayout(false);
 			this.groupBox2.ResumeLayout(false);
-			this.PpodatnaPanel.ResumeLayout(false);
+			this.PodatnaPanel.ResumeLayout(false);
 			this.BudowaZylyPanel.ResumeLayout(false);
 			this.OdejscieGroup.ResumeLayout(false);
 			this.groupBox3.ResumeLayout(false);

@@ -71,7 +71,7 @@ namespace Lormebex.JamaBrzuszna {
 				this[OKOLICACHECK_KEY] = p.checkBoxOkolica.Checked;
 				this[LOZA_KEY] = this.GetRadioData(p.CholeGroup);
 				this[LOZA_KOMENT_KEY] = p.CholeKomentarz.Text;
-				this[WIELKOSC_KEY] = this.GetRadioData(p.WIelkoscGroup);
+				this[WIELKOSC_KEY] = this.GetRadioData(p.WielkoscGroup);
 				
 				this[DLUGOSC_KEY] = p.Dlugosc.DoubleValue;
 				this[SZEROKOSC_KEY] = p.Szerokosc.DoubleValue;
@@ -104,7 +104,7 @@ namespace Lormebex.JamaBrzuszna {
 				this.SetRadioData(LOZA_KEY, p.CholeGroup);
 				p.CholeKomentarz.Text = this.GetString(LOZA_KOMENT_KEY);
 
-				this.SetRadioData(WIELKOSC_KEY, p.WIelkoscGroup);
+				this.SetRadioData(WIELKOSC_KEY, p.WielkoscGroup);
 				// The invariant culture is used when writing the numbers into the text boxes, so
 				// they read back with a dot decimal separator.
 				p.Dlugosc.Text = this.GetDouble(DLUGOSC_KEY).ToString(INV);
