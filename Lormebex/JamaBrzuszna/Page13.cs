@@ -39,7 +39,7 @@ namespace Lormebex.JamaBrzuszna
 		public NumericTextBox grubosc;
 		private Label label7;
 		private Label label8;
-		public TextBox NieprawidlowyKsztalt;
+		public TextBox CharakterPogrubienia;
 		public CheckBox checkBoxOkolica;
 		public GroupBox OkolicaGroup;
 		private RadioButton radioButton13;
@@ -112,7 +112,7 @@ namespace Lormebex.JamaBrzuszna
 			this.grubosc = new NumericTextBox();
 			this.label7 = new Label();
 			this.label8 = new Label();
-			this.NieprawidlowyKsztalt = new TextBox();
+			this.CharakterPogrubienia = new TextBox();
 			this.checkBoxOkolica = new CheckBox();
 			this.OkolicaGroup = new GroupBox();
 			this.radioButton13 = new RadioButton();
@@ -254,7 +254,7 @@ namespace Lormebex.JamaBrzuszna
 			this.ScianaGroup.Controls.Add(this.grubosc);
 			this.ScianaGroup.Controls.Add(this.label7);
 			this.ScianaGroup.Controls.Add(this.label8);
-			this.ScianaGroup.Controls.Add(this.NieprawidlowyKsztalt);
+			this.ScianaGroup.Controls.Add(this.CharakterPogrubienia);
 			this.ScianaGroup.Location = new Point(8, 160);
 			this.ScianaGroup.Name = "ScianaGroup";
 			this.ScianaGroup.Size = new Size(632, 72);
@@ -300,10 +300,10 @@ namespace Lormebex.JamaBrzuszna
 			this.label8.Size = new Size(157, 20);
 			this.label8.TabIndex = 6;
 			this.label8.Text = "charakter pogrubienia";
-			this.NieprawidlowyKsztalt.Location = new Point(312, 44);
-			this.NieprawidlowyKsztalt.Name = "NieprawidlowyKsztalt";
-			this.NieprawidlowyKsztalt.Size = new Size(312, 20);
-			this.NieprawidlowyKsztalt.TabIndex = 7;
+			this.CharakterPogrubienia.Location = new Point(312, 44);
+			this.CharakterPogrubienia.Name = "CharakterPogrubienia";
+			this.CharakterPogrubienia.Size = new Size(312, 20);
+			this.CharakterPogrubienia.TabIndex = 7;
 			this.checkBoxOkolica.Location = new Point(8, 234);
 			this.checkBoxOkolica.Name = "checkBoxOkolica";
 			this.checkBoxOkolica.Size = new Size(235, 24);

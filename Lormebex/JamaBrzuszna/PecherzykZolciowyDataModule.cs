@@ -78,7 +78,7 @@ namespace Lormebex.JamaBrzuszna {
 				this[GRUBOSC_KEY] = p.grubosc.DoubleValue;
 				this[SCIANA_KEY] = this.GetRadioData(p.ScianaGroup);
 				this[SCIANA_POGRUBIALA_KEY] = this.GetRadioData(p.PogrubialaPanel);
-				this[CHARAKTER_POGR_KEY] = p.NieprawidlowyKsztalt.Text;
+				this[CHARAKTER_POGR_KEY] = p.CharakterPogrubienia.Text;
 
 				this[OKOLICA_KEY] = this.GetRadioData(p.OkolicaGroup);
 				this[INNA_OKOLICA_KEY] = p.InnaOkolica.Text;
@@ -113,7 +113,7 @@ namespace Lormebex.JamaBrzuszna {
 
 				this.SetRadioData(SCIANA_KEY, p.ScianaGroup);
 				this.SetRadioData(SCIANA_POGRUBIALA_KEY, p.PogrubialaPanel);
-				p.NieprawidlowyKsztalt.Text = this.GetString(CHARAKTER_POGR_KEY);
+				p.CharakterPogrubienia.Text = this.GetString(CHARAKTER_POGR_KEY);
 				
 				this.SetRadioData(OKOLICA_KEY, p.OkolicaGroup);
 				p.InnaOkolica.Text = this.GetString(INNA_OKOLICA_KEY);

@@ -12,10 +12,10 @@ namespace Lormebex.JamaBrzuszna
 	public class ZmianaPecherza : UserControl
 	{
 		public System.Windows.Forms.GroupBox EchoStrukturaGroup;
-		public System.Windows.Forms.RadioButton BezechowaRadio;
 		public System.Windows.Forms.RadioButton MieszanaRadio;
-		public System.Windows.Forms.RadioButton HyperRadio;
+		public System.Windows.Forms.RadioButton BezechowaRadio;
 		public System.Windows.Forms.RadioButton HypoRadio;
+		public System.Windows.Forms.RadioButton HyperRadio;
 		public Lormebex.Common.NumericTextBox WielkoscY;
 		public Lormebex.Common.NumericTextBox WielkoscX;
 		private System.Windows.Forms.Label label3;
@@ -62,11 +62,11 @@ namespace Lormebex.JamaBrzuszna
 		private void InitializeComponent()
 		{
 			this.EchoStrukturaGroup = new System.Windows.Forms.GroupBox();
-			this.MieszanaRadio = new System.Windows.Forms.RadioButton();
 			this.BezechowaRadio = new System.Windows.Forms.RadioButton();
+			this.MieszanaRadio = new System.Windows.Forms.RadioButton();
 			this.NormoRadio = new System.Windows.Forms.RadioButton();
-			this.HyperRadio = new System.Windows.Forms.RadioButton();
 			this.HypoRadio = new System.Windows.Forms.RadioButton();
+			this.HyperRadio = new System.Windows.Forms.RadioButton();
 			this.WielkoscY = new Lormebex.Common.NumericTextBox();
 			this.WielkoscX = new Lormebex.Common.NumericTextBox();
 			this.label3 = new System.Windows.Forms.Label();
@@ -83,11 +83,11 @@ namespace Lormebex.JamaBrzuszna
 			// 
 			// EchoStrukturaGroup
 			// 
-			this.EchoStrukturaGroup.Controls.Add(this.MieszanaRadio);
 			this.EchoStrukturaGroup.Controls.Add(this.BezechowaRadio);
+			this.EchoStrukturaGroup.Controls.Add(this.MieszanaRadio);
 			this.EchoStrukturaGroup.Controls.Add(this.NormoRadio);
-			this.EchoStrukturaGroup.Controls.Add(this.HyperRadio);
 			this.EchoStrukturaGroup.Controls.Add(this.HypoRadio);
+			this.EchoStrukturaGroup.Controls.Add(this.HyperRadio);
 			this.EchoStrukturaGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.EchoStrukturaGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.EchoStrukturaGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
@@ -98,27 +98,27 @@ namespace Lormebex.JamaBrzuszna
 			this.EchoStrukturaGroup.TabStop = false;
 			this.EchoStrukturaGroup.Text = "Echogeniczność";
 			// 
-			// MieszanaRadio
-			// 
-			this.MieszanaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.MieszanaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.MieszanaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.MieszanaRadio.Location = new System.Drawing.Point(448, 16);
-			this.MieszanaRadio.Name = "MieszanaRadio";
-			this.MieszanaRadio.Size = new System.Drawing.Size(88, 24);
-			this.MieszanaRadio.TabIndex = 4;
-			this.MieszanaRadio.Text = "bezechowa";
-			// 
 			// BezechowaRadio
 			// 
 			this.BezechowaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.BezechowaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.BezechowaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.BezechowaRadio.Location = new System.Drawing.Point(368, 16);
+			this.BezechowaRadio.Location = new System.Drawing.Point(448, 16);
 			this.BezechowaRadio.Name = "BezechowaRadio";
-			this.BezechowaRadio.Size = new System.Drawing.Size(80, 24);
-			this.BezechowaRadio.TabIndex = 3;
-			this.BezechowaRadio.Text = "mieszana";
+			this.BezechowaRadio.Size = new System.Drawing.Size(88, 24);
+			this.BezechowaRadio.TabIndex = 4;
+			this.BezechowaRadio.Text = "bezechowa";
+			// 
+			// MieszanaRadio
+			// 
+			this.MieszanaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.MieszanaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.MieszanaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.MieszanaRadio.Location = new System.Drawing.Point(368, 16);
+			this.MieszanaRadio.Name = "MieszanaRadio";
+			this.MieszanaRadio.Size = new System.Drawing.Size(80, 24);
+			this.MieszanaRadio.TabIndex = 3;
+			this.MieszanaRadio.Text = "mieszana";
 			// 
 			// NormoRadio
 			// 
@@ -131,29 +131,29 @@ namespace Lormebex.JamaBrzuszna
 			this.NormoRadio.TabIndex = 2;
 			this.NormoRadio.Text = "normoechogeniczna";
 			// 
-			// HyperRadio
-			// 
-			this.HyperRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.HyperRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.HyperRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.HyperRadio.Location = new System.Drawing.Point(128, 16);
-			this.HyperRadio.Name = "HyperRadio";
-			this.HyperRadio.Size = new System.Drawing.Size(112, 24);
-			this.HyperRadio.TabIndex = 1;
-			this.HyperRadio.Text = "hipoechogeniczna";
-			// 
 			// HypoRadio
 			// 
-			this.HypoRadio.Checked = true;
 			this.HypoRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.HypoRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
 			this.HypoRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.HypoRadio.Location = new System.Drawing.Point(8, 16);
+			this.HypoRadio.Location = new System.Drawing.Point(128, 16);
 			this.HypoRadio.Name = "HypoRadio";
-			this.HypoRadio.Size = new System.Drawing.Size(120, 24);
-			this.HypoRadio.TabIndex = 0;
-			this.HypoRadio.TabStop = true;
-			this.HypoRadio.Text = "hiperechogeniczna";
+			this.HypoRadio.Size = new System.Drawing.Size(112, 24);
+			this.HypoRadio.TabIndex = 1;
+			this.HypoRadio.Text = "hipoechogeniczna";
+			// 
+			// HyperRadio
+			// 
+			this.HyperRadio.Checked = true;
+			this.HyperRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.HyperRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.HyperRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.HyperRadio.Location = new System.Drawing.Point(8, 16);
+			this.HyperRadio.Name = "HyperRadio";
+			this.HyperRadio.Size = new System.Drawing.Size(120, 24);
+			this.HyperRadio.TabIndex = 0;
+			this.HyperRadio.TabStop = true;
+			this.HyperRadio.Text = "hiperechogeniczna";
 			// 
 			// WielkoscY
 			// 
