@@ -25,7 +25,7 @@ namespace Lormebex
             public static readonly string[] WNIOSKI_PECHERZYK = { "pęcherzyk żółciowy bez zmian", "kamica pęcherzyka żółciowego", "polip pęcherzyka żółciowego", "polipy pęcherzyka żółciowego", "cechy zapalenia pęcherzyka żółciowego", "zmiana ogniskowa pęcherzyka żółciowego" };
             public static readonly string[] TRZUSTKA_USUN = { "głowy", "trzonu", "ogona" };
             public static readonly string[] ECHOGEN_TRZUSTKA = { "prawidłowa", "podwyższona", "obniżona", "podwyższona, niejednorodna", "obniżona, niejednorodna" };
-            public static readonly string[] BADANIA_TRZUSTKA = { "trzustka bez zmian", "cechy przewlekłego zapalenia trzustki", "cechy ostrego zapalenia trzustki", "stłuszczenie trzustki", "zmiana ogniskowa" };
+            public static readonly string[] WNIOSKI_TRZUSTKA = { "trzustka bez zmian", "cechy przewlekłego zapalenia trzustki", "cechy ostrego zapalenia trzustki", "stłuszczenie trzustki", "zmiana ogniskowa" };
             public static readonly string[] ECHOSTRUKTURA_ZMIANY_TRZUSTKI = { "hiperechogeniczna", "hipoechogeniczna", "normoechogeniczna", "mieszana", "bezechowa" };
             public static readonly string[] ECHOGEN_SLEDZIONA = { "prawidłowa", "podwyższona", "obniżona", "niejednorodna", "podwyższona, niejednorodna" };
             public static readonly string[] ECHOGEN_NERKI = { "niższa", "porównywalna", "wyższa" };

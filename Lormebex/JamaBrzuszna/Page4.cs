@@ -82,7 +82,7 @@ namespace Lormebex.JamaBrzuszna
 		private RadioButton radioButton31;
 		public ItemSelector ZmianaSelector;
 		public ZmianaTrzustki ZmianaTrzustki;
-		public GroupBox PropozycjaGroup;
+		public GroupBox WnioskiGroup;
 		private RadioButton radioButton32;
 		private RadioButton radioButton33;
 		private RadioButton radioButton34;
@@ -185,7 +185,7 @@ namespace Lormebex.JamaBrzuszna
 			this.radioButton31 = new RadioButton();
 			this.ZmianaSelector = new ItemSelector();
 			this.ZmianaTrzustki = new ZmianaTrzustki();
-			this.PropozycjaGroup = new GroupBox();
+			this.WnioskiGroup = new GroupBox();
 			this.radioButton32 = new RadioButton();
 			this.radioButton33 = new RadioButton();
 			this.radioButton34 = new RadioButton();
@@ -211,7 +211,7 @@ namespace Lormebex.JamaBrzuszna
 			this.PoszerzonyPanel.SuspendLayout();
 			this.RownomiernyPanel.SuspendLayout();
 			this.ZmianaGroup.SuspendLayout();
-			this.PropozycjaGroup.SuspendLayout();
+			this.WnioskiGroup.SuspendLayout();
 			this.ZmianaWniosekGroup.SuspendLayout();
 			this.CharakterPanel.SuspendLayout();
 			this.SuspendLayout();
@@ -589,23 +589,23 @@ namespace Lormebex.JamaBrzuszna
 			this.ZmianaTrzustki.Name = "ZmianaTrzustki";
 			this.ZmianaTrzustki.Size = new Size(544, 120);
 			this.ZmianaTrzustki.TabIndex = 10;
-			// PropozycjaGroup
-			this.PropozycjaGroup.Controls.Add(this.radioButton32);
-			this.PropozycjaGroup.Controls.Add(this.radioButton33);
-			this.PropozycjaGroup.Controls.Add(this.radioButton34);
-			this.PropozycjaGroup.Controls.Add(this.radioButton35);
-			this.PropozycjaGroup.Controls.Add(this.radioButton36);
-			this.PropozycjaGroup.Controls.Add(this.ZmianaWniosekGroup);
-			this.PropozycjaGroup.Controls.Add(this.label11);
-			this.PropozycjaGroup.Controls.Add(this.CharakterPanel);
-			this.PropozycjaGroup.Controls.Add(this.radioButton41);
-			this.PropozycjaGroup.Controls.Add(this.InneWnioski);
-			this.PropozycjaGroup.Location = new Point(8, 722);
-			this.PropozycjaGroup.Name = "PropozycjaGroup";
-			this.PropozycjaGroup.Size = new Size(632, 176);
-			this.PropozycjaGroup.TabIndex = 11;
-			this.PropozycjaGroup.TabStop = false;
-			this.PropozycjaGroup.Text = "Wnioski diagnostyczne";
+			// WnioskiGroup
+			this.WnioskiGroup.Controls.Add(this.radioButton32);
+			this.WnioskiGroup.Controls.Add(this.radioButton33);
+			this.WnioskiGroup.Controls.Add(this.radioButton34);
+			this.WnioskiGroup.Controls.Add(this.radioButton35);
+			this.WnioskiGroup.Controls.Add(this.radioButton36);
+			this.WnioskiGroup.Controls.Add(this.ZmianaWniosekGroup);
+			this.WnioskiGroup.Controls.Add(this.label11);
+			this.WnioskiGroup.Controls.Add(this.CharakterPanel);
+			this.WnioskiGroup.Controls.Add(this.radioButton41);
+			this.WnioskiGroup.Controls.Add(this.InneWnioski);
+			this.WnioskiGroup.Location = new Point(8, 722);
+			this.WnioskiGroup.Name = "WnioskiGroup";
+			this.WnioskiGroup.Size = new Size(632, 176);
+			this.WnioskiGroup.TabIndex = 11;
+			this.WnioskiGroup.TabStop = false;
+			this.WnioskiGroup.Text = "Wnioski diagnostyczne";
 			this.radioButton32.Location = new Point(8, 16);
 			this.radioButton32.Size = new Size(158, 24);
 			this.radioButton32.TabIndex = 0;
@@ -684,7 +684,7 @@ namespace Lormebex.JamaBrzuszna
 			this.Controls.Add(this.ZmianaGroup);
 			this.Controls.Add(this.ZmianaSelector);
 			this.Controls.Add(this.ZmianaTrzustki);
-			this.Controls.Add(this.PropozycjaGroup);
+			this.Controls.Add(this.WnioskiGroup);
 			this.Name = "Page4";
 			this.Size = new Size(648, 908);
 			this.WymiaryGroup.ResumeLayout(false);
@@ -698,7 +698,7 @@ namespace Lormebex.JamaBrzuszna
 			this.PoszerzonyPanel.ResumeLayout(false);
 			this.RownomiernyPanel.ResumeLayout(false);
 			this.ZmianaGroup.ResumeLayout(false);
-			this.PropozycjaGroup.ResumeLayout(false);
+			this.WnioskiGroup.ResumeLayout(false);
 			this.ZmianaWniosekGroup.ResumeLayout(false);
 			this.CharakterPanel.ResumeLayout(false);
 			this.ResumeLayout(false);

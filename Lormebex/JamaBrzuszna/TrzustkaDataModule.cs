@@ -31,7 +31,7 @@ namespace Lormebex.JamaBrzuszna
 		public static readonly string WIRSUNG_SZEROKOSC_KEY= "wirsung_szer";
 		public static readonly string ZMIANY_OBECNE_KEY= "zmiany_ob";
 		public static readonly string ZMIANY_KEY= "ZmianaTrzustki:zmiany";
-		public static readonly string BADANIA_KEY = "wnioski";
+		public static readonly string WNIOSKI_KEY = "wnioski";
 		public static readonly string ZWLOKNIENIA_OB_KEY = "zwoknienia_ob";
 		public static readonly string ZWLOKNIENIA_KEY = "zwloknienia";
 		public static readonly string ROWNOMIERNIE_KEY = "rownomiernie";
@@ -62,7 +62,7 @@ namespace Lormebex.JamaBrzuszna
             // The lesion list key carries a type prefix ("ZmianaTrzustki:"), unlike every other
             // key in this module.
             this[ZMIANY_KEY] = new DataList(typeof(ZmianaTrzustkiDataModule));
-            this[BADANIA_KEY] = 1;
+            this[WNIOSKI_KEY] = 1;
 
             this[WYMIARY_KEY] = 1;
             this[POWIEKSZONA_KEY] = 1;
@@ -120,7 +120,7 @@ namespace Lormebex.JamaBrzuszna
                 // ZmianaTrzustkiDataModule, so each list entry is edited through the same nested
                 // form.
                 map.Register(ZMIANY_KEY, c.ZmianaSelector, typeof(ZmianaTrzustkiDataModule), c.ZmianaTrzustki);
-                map.Register(BADANIA_KEY, c.PropozycjaGroup, typeof(RadioButton));
+                map.Register(WNIOSKI_KEY, c.WnioskiGroup, typeof(RadioButton));
                 map.Register(WNIOSKI_ZMIANA_KEY, c.ZmianaWniosekGroup, typeof(RadioButton));
                 map.Register(WNIOSKI_CHARAKTER_KEY, c.CharakterPanel, typeof(RadioButton));
                 map.Register(INNE_WNIOSKI_KEY, c.InneWnioski, typeof(string));
@@ -375,25 +375,25 @@ namespace Lormebex.JamaBrzuszna
                     // Conclusions always start on a new line, whether or not lesions were printed.
                     render.NewLine();
 
-                    int badania = GetInt(BADANIA_KEY);
+                    int wnioski = GetInt(WNIOSKI_KEY);
 
                     render.Write("Wnioski diagnostyczne ");
 
-                    if (badania != 6)
+                    if (wnioski != 6)
                     {
                         // Option 1 prints in the normal font, and every other listed conclusion is
                         // underlined. The font is reset right after the lookup, so the qualifiers
                         // for option 5 are never underlined.
-                        if (badania != 1)
+                        if (wnioski != 1)
                         {
                             render.Font(Render.DefaultUnderlineFont);
                         }
-                        render.Write(Strings.GetString(badania, Strings.Jama.BADANIA_TRZUSTKA));
+                        render.Write(Strings.GetString(wnioski, Strings.Jama.WNIOSKI_TRZUSTKA));
                         render.Font(Render.DefaultFont);
 
                         // Only option 5 adds the cystic or solid nature and the benign or
                         // suspicious character.
-                        if (badania == 5)
+                        if (wnioski == 5)
                         {
                             int we = GetInt(WNIOSKI_ZMIANA_KEY);
                             if (we == 1) render.Write(" torbielowata");

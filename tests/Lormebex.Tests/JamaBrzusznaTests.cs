@@ -187,7 +187,7 @@ namespace Lormebex.Tests
                 Groups.SetRadioData(2, c.Page4.PrzebiegPanel);
                 Groups.SetRadioData(2, c.Page4.SwiatloPanel);
                 c.Page4.Zawartosc.Text = "złóg";
-                Groups.SetRadioData(4, c.Page4.PropozycjaGroup);
+                Groups.SetRadioData(4, c.Page4.WnioskiGroup);
 
                 Assert.Equal("Pęcherzyk żółciowy\n   Wielkość: prawidłowy. Ściana: prawidłowej grubości. Zawartość: kamica: 1.wielkość 7" + NBSP + "mm"
                     + NBSP + "x" + NBSP + "4.5" + NBSP + "mm.\nWnioski diagnostyczne: kamica pęcherzyka żółciowego\n"
