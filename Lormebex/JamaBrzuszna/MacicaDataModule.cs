@@ -112,13 +112,13 @@ namespace Lormebex.JamaBrzuszna
 			this[MIESNIAK_OB_KEY] = false;
 			this[MIESNIAKI_OB_KEY] = false;
 
-			var jnik = new Lormebex.Ginekologia.JajnikDataModule();
-			jnik.Initialize();
-			this[JAJNIK_PRAWY] = jnik;
+			var jajnikPrawy = new Lormebex.Ginekologia.JajnikDataModule();
+			jajnikPrawy.Initialize();
+			this[JAJNIK_PRAWY] = jajnikPrawy;
 
-			var jnik2 = new Lormebex.Ginekologia.JajnikDataModule();
-			jnik2.Initialize();
-			this[JAJNIK_LEWY] = jnik2;
+			var jajnikLewy = new Lormebex.Ginekologia.JajnikDataModule();
+			jajnikLewy.Initialize();
+			this[JAJNIK_LEWY] = jajnikLewy;
 			this[ENDOMETRIUM_CHECK] = true;
 			this[ENDOMETRIUM_KEY] = 1;
 			this[ENDO_GRUB_KEY] = 0.0;

@@ -161,33 +161,33 @@ namespace Lormebex.JamaBrzuszna
 				if(GetBool(WIELKOSC_PRAWIDLOWA))  render.Write("Wielkość prawidłowa. ");
 				else render.Write("Wielkość nieprawidłowa. ");
 				// The dimension sentence appears only when at least one of the four sizes is
-				// non-empty. Inside it, podpowiedz marks that a value has already been written, so
+				// non-empty. Inside it, wypisano marks that a value has already been written, so
 				// a ", " separator comes before every value except the first. For example, if only
 				// the transverse and thinnest values are set, the result is "poprzeczny X mm,
 				// grubość ... Y mm".
 				if(!EmptyAll(WYMIAR_DWU_KEY,WYMIAR_POPRZECZNY_KEY,WYMIAR_NAJCIENSZY_KEY,WYMIAR_NAJGRUBSZY_KEY)) {
 					render.Write("Wymiary: ");
-					string podpowiedz = "";
+					string wypisano = "";
 					if(!EmptyVal(WYMIAR_DWU_KEY)) {
-						podpowiedz = "1";
+						wypisano = "1";
 						render.Write("dwubiegunowy ");
 						render.Write(GetDouble(WYMIAR_DWU_KEY).ToString(INV)+"\u00A0mm");
 					}
 					if(!EmptyVal(WYMIAR_POPRZECZNY_KEY)) {
-						if(podpowiedz != "") render.Write(", ");
-						podpowiedz = "1";
+						if(wypisano != "") render.Write(", ");
+						wypisano = "1";
 						render.Write("poprzeczny ");
 						render.Write(GetDouble(WYMIAR_POPRZECZNY_KEY).ToString(INV)+"\u00A0mm");
 					}
 					if(!EmptyVal(WYMIAR_NAJCIENSZY_KEY)) {
-						if(podpowiedz != "") render.Write(", ");
-						podpowiedz = "1";
+						if(wypisano != "") render.Write(", ");
+						wypisano = "1";
 						render.Write("grubość miąższu w najcieńszej części ");
 						render.Write(GetDouble(WYMIAR_NAJCIENSZY_KEY).ToString(INV)+"\u00A0mm");
 					}
 					if(!EmptyVal(WYMIAR_NAJGRUBSZY_KEY)) {
-						if(podpowiedz != "") render.Write(", ");
-						podpowiedz = "1";
+						if(wypisano != "") render.Write(", ");
+						wypisano = "1";
 						render.Write("grubość miąższu w najgrubszej części ");
 						render.Write(GetDouble(WYMIAR_NAJGRUBSZY_KEY).ToString(INV)+"\u00A0mm");
 					}
@@ -210,11 +210,11 @@ namespace Lormebex.JamaBrzuszna
 				render.Write("Echogeniczność miąższu nerek w porównaniu z echogenicznością miąższu wątroby: ");
 				int val = GetInt(ECHOGENICZNOSC_KEY);
 				render.Write(Strings.GetString(val,Strings.Jama.ECHOGEN_NERKI));
-				int val2 = GetInt(ECHOGEN_JEDNORODNA_KEY);
+				int jednorodna = GetInt(ECHOGEN_JEDNORODNA_KEY);
 				// Values other than 1 and 2 add no homogeneity word. Free text for other
 				// echogenicity is appended after it whenever it is non-empty.
-				if(val2 == 1) render.Write(", jednorodna");
-				if(val2 == 2) render.Write(", niejednorodna");
+				if(jednorodna == 1) render.Write(", jednorodna");
+				if(jednorodna == 2) render.Write(", niejednorodna");
 				if(!EmptyVal(INNA_ECHOGENICZNOSC_KEY)) {
 					render.Write(", "+GetString(INNA_ECHOGENICZNOSC_KEY));
 				}

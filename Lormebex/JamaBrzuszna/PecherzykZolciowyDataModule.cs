@@ -145,18 +145,18 @@ namespace Lormebex.JamaBrzuszna {
 			// under the section text; ResetMargin at the end undoes it on both branches.
 			render.SetMargin();
 			
-			bool blez = this.GetBool(CHOLE_KEY);
-			int iint; int j;
+			bool poCholecystektomii = this.GetBool(CHOLE_KEY);
+			int opcja; int pogrubiala;
 			bool bb;
-			DataList dl; DataList gl;
+			DataList kamienie; DataList struktury;
 			
-			if(blez) {
+			if(poCholecystektomii) {
 				render.Write("Stan po cholecystektomii: loża - ");
-				iint = this.GetInt(LOZA_KEY);
-				if (iint == 1) render.Write("prawidłowa");
-				if (iint == 2) render.Write("zbiornik płynu");
-				if (iint == 3) render.Write("naciek");
-				if (iint == 4) render.Write("zmiania lita");
+				opcja = this.GetInt(LOZA_KEY);
+				if (opcja == 1) render.Write("prawidłowa");
+				if (opcja == 2) render.Write("zbiornik płynu");
+				if (opcja == 3) render.Write("naciek");
+				if (opcja == 4) render.Write("zmiania lita");
 				bb = this.EmptyVal(LOZA_KOMENT_KEY);
 				
 				if (!bb) {
@@ -165,9 +165,9 @@ namespace Lormebex.JamaBrzuszna {
 			} else {
 				render.Write("Wielkość: ");
 
-				iint = this.GetInt(WIELKOSC_KEY);
-				if (iint == 1) render.Write("prawidłowy");
-				if (iint == 2) {
+				opcja = this.GetInt(WIELKOSC_KEY);
+				if (opcja == 1) render.Write("prawidłowy");
+				if (opcja == 2) {
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("powiększony - ");
 					render.Font(Render.DefaultFont);
@@ -176,24 +176,24 @@ namespace Lormebex.JamaBrzuszna {
 					render.Write("szerokość ");
 					render.Write(this.GetDouble(SZEROKOSC_KEY).ToString(AbstractDataModule.INV) + "\xA0mm");
 				}
-				if (iint == 3) {
+				if (opcja == 3) {
 					render.Write("zmniejszony");
 				}
-				if (iint == 4) {
+				if (opcja == 4) {
 					render.Write("obkurczony");
 				}
 				render.Write(". ");
 				render.Write("Ściana: ");
 
-				iint = this.GetInt(SCIANA_KEY);
-				if (iint == 1) render.Write("prawidłowej grubości");
-				if (iint == 2) {
+				opcja = this.GetInt(SCIANA_KEY);
+				if (opcja == 1) render.Write("prawidłowej grubości");
+				if (opcja == 2) {
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("pogrubiała ");
 					render.Font(Render.DefaultFont);
-					j = this.GetInt(SCIANA_POGRUBIALA_KEY);
-					if (j == 1) render.Write("w całości");
-					if (j == 2) render.Write("odcinkowo");
+					pogrubiala = this.GetInt(SCIANA_POGRUBIALA_KEY);
+					if (pogrubiala == 1) render.Write("w całości");
+					if (pogrubiala == 2) render.Write("odcinkowo");
 					// The thickness is added only when it is nonzero, e.g. "pogrubiała w całości,
 					// grubość: 4.5 mm".
 					bb = this.EmptyVal(GRUBOSC_KEY);
@@ -213,53 +213,53 @@ namespace Lormebex.JamaBrzuszna {
 				bb = this.GetBool(OKOLICACHECK_KEY);
 				if (bb) {
 					render.Write("Okolica pęcherzyka żółciowego: ");
-					iint = this.GetInt(OKOLICA_KEY);
-					if (iint == 2) render.Write("prawidłowa");
-					if (iint == 1) render.Write(this.GetString(INNA_OKOLICA_KEY));
+					opcja = this.GetInt(OKOLICA_KEY);
+					if (opcja == 2) render.Write("prawidłowa");
+					if (opcja == 1) render.Write(this.GetString(INNA_OKOLICA_KEY));
 					render.Write(". ");
 				}
 
 				render.Write("Zawartość: ");
-				iint = this.GetInt(WNETRZE_KEY);
-				if (iint == 1) render.Write("bezechowy");
+				opcja = this.GetInt(WNETRZE_KEY);
+				if (opcja == 1) render.Write("bezechowy");
 				// Every non-echo-free content choice is underlined. The font is reset after the
 				// branches, except for the focal-lesion branch, which resets it right after its
 				// label.
-				if (iint != 1) render.Font(Render.DefaultUnderlineFont);
-				if (iint == 2) {
+				if (opcja != 1) render.Font(Render.DefaultUnderlineFont);
+				if (opcja == 2) {
 					render.Write("kamica: ");
-					dl = this.GetDataList(KAMICA_PECHERZ_KEY);
+					kamienie = this.GetDataList(KAMICA_PECHERZ_KEY);
 					// Child lists are indexed from 1 to Count here, and each entry is numbered
 					// with the same index. A comma goes between entries but not after the last
 					// one, e.g. "1.… , 2.…".
-					for(int i=1; i<=dl.Count; i++) {
+					for(int i=1; i<=kamienie.Count; i++) {
 						render.Write(i.ToString() + ".");
-						render = dl[i].FillRender(render);
-						if(i < dl.Count) render.Write(", ");
+						render = kamienie[i].FillRender(render);
+						if(i < kamienie.Count) render.Write(", ");
 					}
 				}
-				if (iint == 3) render.Write("polip");
-				if (iint == 4) render.Write("polipy");
-				if (iint == 5) {
+				if (opcja == 3) render.Write("polip");
+				if (opcja == 4) render.Write("polipy");
+				if (opcja == 5) {
 					render.Write("zmiana_ogniskowa: ");
 					render.Font(Render.DefaultFont);
-					gl = this.GetDataList(STRUKTURY_KEY);
-					for(int i=1; i<=gl.Count; i++) {
+					struktury = this.GetDataList(STRUKTURY_KEY);
+					for(int i=1; i<=struktury.Count; i++) {
 						render.Write(i.ToString() + ".");
-						render = gl[i].FillRender(render);
-						if(i < gl.Count) render.Write(", ");
+						render = struktury[i].FillRender(render);
+						if(i < struktury.Count) render.Write(", ");
 					}
 				}
 				render.Font(Render.DefaultFont);
 				render.Write(".");
 				render.NewLine();
 				render.Write("Wnioski diagnostyczne: ");
-				iint = this.GetInt(WNIOSKI_KEY);
+				opcja = this.GetInt(WNIOSKI_KEY);
 				// Value 7 selects the free-text conclusion. Any other value is looked up in the
 				// conclusion string table, and every value except 1 is underlined.
-				if (iint != 7) {
-					if (iint != 1) render.Font(Render.DefaultUnderlineFont);
-					render.Write(Strings.GetString(iint, Strings.Jama.WNIOSKI_PECHERZYK));
+				if (opcja != 7) {
+					if (opcja != 1) render.Font(Render.DefaultUnderlineFont);
+					render.Write(Strings.GetString(opcja, Strings.Jama.WNIOSKI_PECHERZYK));
 					render.Font(Render.DefaultFont);
 				} else {
 					render.Write(this.GetString(INNE_WNIOSKI_KEY));

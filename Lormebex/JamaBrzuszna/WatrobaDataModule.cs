@@ -98,18 +98,18 @@ namespace Lormebex.JamaBrzuszna
 			}
 			if (control is Page3)
 			{
-				Page3 page2 = control as Page3;
+				Page3 page3 = control as Page3;
 				// ZMIANA_KEY is registered twice on Page3; this first call also passes the lesion
 				// editor control, the second below does not.
-				map.Register(ZMIANA_KEY,page2.ZmianySelector,typeof(ZmianaWatrobyDataModule),page2.ZmianaWatroby);
-				map.Register(ZMIANY_OBECNE_KEY,page2.ZmianyCheckBox,typeof(bool));
-				map.Register(ZMIANY_RODZ_KEY,page2.ZmianyGroup,typeof(RadioButton));
-				map.Register(ZMIANY_LICZBA_KEY,page2.LiczbaZmian,typeof(int));
-				map.Register(ZMIANA_KEY,page2.ZmianySelector,typeof(ZmianaWatrobyDataModule));
-				map.Register(WNIOSKI_KEY,page2.WnioskiGroup,typeof(RadioButton));
-				map.Register(INNE_WNIOSKI_KEY,page2.InneWnioski,typeof(string));
-				map.Register(WNIOSKI_OGNISKOWE_KEY,page2.ZmianaWniosekGroup,typeof(CheckBox));
-				map.Register(WNIOSKI_CHARAKTER_KEY,page2.CharakterPanel,typeof(RadioButton));
+				map.Register(ZMIANA_KEY,page3.ZmianySelector,typeof(ZmianaWatrobyDataModule),page3.ZmianaWatroby);
+				map.Register(ZMIANY_OBECNE_KEY,page3.ZmianyCheckBox,typeof(bool));
+				map.Register(ZMIANY_RODZ_KEY,page3.ZmianyGroup,typeof(RadioButton));
+				map.Register(ZMIANY_LICZBA_KEY,page3.LiczbaZmian,typeof(int));
+				map.Register(ZMIANA_KEY,page3.ZmianySelector,typeof(ZmianaWatrobyDataModule));
+				map.Register(WNIOSKI_KEY,page3.WnioskiGroup,typeof(RadioButton));
+				map.Register(INNE_WNIOSKI_KEY,page3.InneWnioski,typeof(string));
+				map.Register(WNIOSKI_OGNISKOWE_KEY,page3.ZmianaWniosekGroup,typeof(CheckBox));
+				map.Register(WNIOSKI_CHARAKTER_KEY,page3.CharakterPanel,typeof(RadioButton));
 			}
 			return map;
 		}
@@ -460,16 +460,16 @@ namespace Lormebex.JamaBrzuszna
 			render.Font(Render.DefaultFont);
 			if (pien == 6)
 			{
-				int val1 = GetInt(WNIOSKI_OGNISKOWE_KEY);
-				int val2 = GetInt(WNIOSKI_CHARAKTER_KEY);
+				int ogniskowe = GetInt(WNIOSKI_OGNISKOWE_KEY);
+				int charakter = GetInt(WNIOSKI_CHARAKTER_KEY);
 				// The focal-lesion value is a checkbox combination; with nothing ticked only the
 				// character part is written.
-				if (val1 != 0)
+				if (ogniskowe != 0)
 				{
-					render.Write(" "+Strings.GetCombination(val1,Strings.Jama.WNIOSKI_WATROBA_ZMIANA)+", ");
+					render.Write(" "+Strings.GetCombination(ogniskowe,Strings.Jama.WNIOSKI_WATROBA_ZMIANA)+", ");
 				}
 				render.Write(" charakter ");
-				render.Write(Strings.GetString(val2,Strings.Jama.WNIOSKI_WATROBA_CHARAKTER));
+				render.Write(Strings.GetString(charakter,Strings.Jama.WNIOSKI_WATROBA_CHARAKTER));
 			}
 			if (pien == 7)
 			{

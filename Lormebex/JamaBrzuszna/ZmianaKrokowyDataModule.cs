@@ -58,7 +58,7 @@ namespace Lormebex.JamaBrzuszna {
 		/// </summary>
 		public override Render FillRender(Render render) {
 			bool c;
-			double dddl;
+			double wymiarZ;
 
 			c = this.EmptyVal(OPIS_KEY);
 			if(!c) {
@@ -70,10 +70,10 @@ namespace Lormebex.JamaBrzuszna {
 			render.Write("wymiary: " + this.GetDouble(WYM_X_KEY).ToString(AbstractDataModule.INV) + "\xA0mm\xA0x\xA0");
 			render.Write(this.GetDouble(WYM_Y_KEY).ToString(AbstractDataModule.INV) + "\xA0mm");
 			
-			dddl = this.GetDouble(WYM_Z_KEY);
-			c = dddl == 0;
+			wymiarZ = this.GetDouble(WYM_Z_KEY);
+			c = wymiarZ == 0;
 			if(!c) {
-				render.Write(" x " + dddl.ToString(AbstractDataModule.INV) + "\xA0mm, ");
+				render.Write(" x " + wymiarZ.ToString(AbstractDataModule.INV) + "\xA0mm, ");
 				render.Write("objętość: " + this.GetString(OBJ_KEY) + "\u00A0cm³ ");
 			}
 

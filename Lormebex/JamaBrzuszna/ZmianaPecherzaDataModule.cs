@@ -85,8 +85,8 @@ namespace Lormebex.JamaBrzuszna
 				}
 			}
 			render.Write(", echogeniczność ");
-			int radiobut = GetInt(ECHOGENICZNOSC_KEY);
-			render.Write(Strings.GetString(radiobut, Strings.Jama.ECHOSTRUKTURA_ZMIANY_TRZUSTKI));
+			int echogenicznosc = GetInt(ECHOGENICZNOSC_KEY);
+			render.Write(Strings.GetString(echogenicznosc, Strings.Jama.ECHOSTRUKTURA_ZMIANY_TRZUSTKI));
 			// The line break comes before the comment, so the comment is printed as a separate
 			// line rather than appended after a comma.
 			render.NewLine();

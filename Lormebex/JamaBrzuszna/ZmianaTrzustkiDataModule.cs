@@ -93,8 +93,8 @@ namespace Lormebex.JamaBrzuszna
 				}
 			}
 			render.Write(", echogeniczność ");
-			int radiobut = GetInt(ECHOGENICZNOSC_KEY);
-			render.Write(Strings.GetString(radiobut, Strings.Jama.ECHOSTRUKTURA_ZMIANY_TRZUSTKI));
+			int echogenicznosc = GetInt(ECHOGENICZNOSC_KEY);
+			render.Write(Strings.GetString(echogenicznosc, Strings.Jama.ECHOSTRUKTURA_ZMIANY_TRZUSTKI));
 			{
 				bool emptyKomentarz = EmptyVal(KOMENTARZ_KEY);
 				if( !emptyKomentarz ) {

@@ -106,38 +106,38 @@ namespace Lormebex.JamaBrzuszna
 			render.Write(GetDouble(WYMIARY_X_KEY).ToString(INV) + "\u00A0mm\u00A0x\u00A0");
 			render.Write(GetDouble(WYMIARY_Y_KEY).ToString(INV) + "\u00A0mm");
 			render.Write(", lokalizacja ");
-			int radiobut_1 = GetInt(LOKALIZACJA_KEY);
+			int plat = GetInt(LOKALIZACJA_KEY);
 			// The ", " is always appended, so a value of 3 or more, which has no sub-choice here,
 			// leaves a dangling separator before any comment.
-			render.Write(Strings.GetString(radiobut_1, Strings.Jama.LOKALIZACJA_ZMIANY_WATROBY) + ", ");
+			render.Write(Strings.GetString(plat, Strings.Jama.LOKALIZACJA_ZMIANY_WATROBY) + ", ");
 			// Only the sub-groups on the chosen branch are read. Values stored for the other
 			// branch stay in the module but are never printed.
-			if( radiobut_1 == 1 ) {                                                                  
-				int radiobut_2 = GetInt(LOKALIZACJA_P_KEY);
-				render.Write(Strings.GetString(radiobut_2, Strings.Jama.LOKALIZACJA_PRAWA_ZMIANY_WATROBY) + ", ");
+			if( plat == 1 ) {                                                                  
+				int czesc = GetInt(LOKALIZACJA_P_KEY);
+				render.Write(Strings.GetString(czesc, Strings.Jama.LOKALIZACJA_PRAWA_ZMIANY_WATROBY) + ", ");
 				// Only options 1 and 2 of the second level lead to a third-level group. Any other
 				// value prints the second-level text alone.
-				if( radiobut_2 == 1) {
-					int radiobut_3 = GetInt(LOKALIZACJA_LP_KEY);
-					render.Write(Strings.GetString(radiobut_3, Strings.Jama.LOK_PRZEDNIA_WATROBY));
+				if( czesc == 1) {
+					int segment = GetInt(LOKALIZACJA_LP_KEY);
+					render.Write(Strings.GetString(segment, Strings.Jama.LOK_PRZEDNIA_WATROBY));
 				}
-				if( radiobut_2 == 2 ) { 
-					int radiobut_3 = GetInt(LOKALIZACJA_LT_KEY);
-					render.Write(Strings.GetString(radiobut_3, Strings.Jama.LOK_TYLNA_WATROBY));
+				if( czesc == 2 ) { 
+					int segment = GetInt(LOKALIZACJA_LT_KEY);
+					render.Write(Strings.GetString(segment, Strings.Jama.LOK_TYLNA_WATROBY));
 				}
 			}
 			// For the second first-level option the lateral/medial groups apply, read from the
 			// PP/PB keys.
-			if( radiobut_1 == 2 ) {			
-				int radiobut_2 = GetInt(LOKALIZACJA_L_KEY);
-				render.Write(Strings.GetString(radiobut_2, Strings.Jama.LOKALIZACJA_LEWA_ZMIANY_WATROBY) + ", ");
-				if( radiobut_2 == 1 ) {				
-					int radiobut_3 = GetInt(LOKALIZACJA_PP_KEY);
-					render.Write(Strings.GetString(radiobut_3, Strings.Jama.LOK_PRZYSRODKOWA_WATROBY));
+			if( plat == 2 ) {			
+				int czesc = GetInt(LOKALIZACJA_L_KEY);
+				render.Write(Strings.GetString(czesc, Strings.Jama.LOKALIZACJA_LEWA_ZMIANY_WATROBY) + ", ");
+				if( czesc == 1 ) {				
+					int segment = GetInt(LOKALIZACJA_PP_KEY);
+					render.Write(Strings.GetString(segment, Strings.Jama.LOK_PRZYSRODKOWA_WATROBY));
 				}
-				if( radiobut_2 == 2) {
-					int radiobut_3 = GetInt(LOKALIZACJA_PB_KEY);
-					render.Write(Strings.GetString(radiobut_3, Strings.Jama.LOK_BOCZNA_WATROBY));
+				if( czesc == 2) {
+					int segment = GetInt(LOKALIZACJA_PB_KEY);
+					render.Write(Strings.GetString(segment, Strings.Jama.LOK_BOCZNA_WATROBY));
 				}		
 				}
 			{
@@ -149,13 +149,13 @@ namespace Lormebex.JamaBrzuszna
 			// The halo and echogenicity text goes on its own line after the location.
 			render.NewLine();
 			render.Write("Objaw halo ");
-			int radiobut_4 = GetInt(HALO_KEY);
-			render.Write(Strings.GetString(radiobut_4, Strings.Jama.HALO));
+			int halo = GetInt(HALO_KEY);
+			render.Write(Strings.GetString(halo, Strings.Jama.HALO));
 			render.Write(", echogeniczność ");
-			int radiobut_5 = GetInt(ECHOGENICZNOSC_KEY);
+			int echogenicznosc = GetInt(ECHOGENICZNOSC_KEY);
 			// Option 6 means another echogenicity, and the free text from the entry box is printed
 			// in place of a string-table entry.
-			if( radiobut_5 != 6 ) render.Write(Strings.GetString(radiobut_5, Strings.Jama.ECHOGENICZNOSC_ZMIANY_WATROBY));
+			if( echogenicznosc != 6 ) render.Write(Strings.GetString(echogenicznosc, Strings.Jama.ECHOGENICZNOSC_ZMIANY_WATROBY));
 			else render.Write(GetString(INNA_ECHOGENICZNOSC_KEY));
 			render.NewLine();
 			return render;
