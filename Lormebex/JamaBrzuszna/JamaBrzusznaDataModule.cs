@@ -111,7 +111,7 @@ namespace Lormebex.JamaBrzuszna
 			if(control is PageSuma)
 			{
 				var page = (PageSuma)control;
-				MainForm.GetDodDane((MainDataModule)this, page);
+				MainForm.GetDodDane(this, page);
 			}
 
 			if(control is Page1)
@@ -162,7 +162,7 @@ namespace Lormebex.JamaBrzuszna
 			if(control is Lormebex.Common.PageSuma)
 			{
 				Lormebex.Common.PageSuma page = (Lormebex.Common.PageSuma)control;
-				MainForm.SetDodDane((MainDataModule)this, page);
+				MainForm.SetDodDane(this, page);
 			}
 
 			((WatrobaDataModule)base[WATROBA_KEY]).SetData(control);
