@@ -205,14 +205,12 @@ namespace Lormebex.JamaBrzuszna
         /// </summary>
         private void checkBoxWidacPR_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool val = GPage4.checkBoxWidacPR.Checked;
-            GPage4.JajnikPrawyGroup.Enabled = val;
+            GPage4.JajnikPrawyGroup.Enabled = GPage4.checkBoxWidacPR.Checked;
         }
 
         private void checkBoxLWUW_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool val = GPage5.checkBoxLWUW.Checked;
-            GPage5.JajnikLewyGroup.Enabled = val;
+            GPage5.JajnikLewyGroup.Enabled = GPage5.checkBoxLWUW.Checked;
         }        
         
         /// <summary>

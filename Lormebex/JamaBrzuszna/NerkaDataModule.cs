@@ -220,8 +220,7 @@ namespace Lormebex.JamaBrzuszna
 				}
 				render.Write(". ");
 				// zmiany ogniskowe
-				bool tmpBool = GetBool(ZMIANY_OBECNE_KEY);
-				if(tmpBool) {
+				if(GetBool(ZMIANY_OBECNE_KEY)) {
 					DataList zmiany = GetDataList(ZMIANY_KEY);
 					render.Font(Render.DefaultUnderlineFont);
 					// The underscores in these headings are written literally, as part of the text
@@ -240,8 +239,7 @@ namespace Lormebex.JamaBrzuszna
 					render.Write(". ");
 				}
 				// zmiany okolonerkowe
-				tmpBool = GetBool(ZMIANY_OKOLO_OBECNE_KEY);
-				if(tmpBool) {
+				if(GetBool(ZMIANY_OKOLO_OBECNE_KEY)) {
 					DataList zmiany = GetDataList(ZMIANY_OKOLO_KEY);
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("Zmiany_okołonerkowe ");

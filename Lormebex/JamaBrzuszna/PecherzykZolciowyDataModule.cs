@@ -147,7 +147,6 @@ namespace Lormebex.JamaBrzuszna {
 			
 			bool poCholecystektomii = this.GetBool(CHOLE_KEY);
 			int opcja; int pogrubiala;
-			bool bb;
 			DataList kamienie; DataList struktury;
 			
 			if(poCholecystektomii) {
@@ -157,9 +156,8 @@ namespace Lormebex.JamaBrzuszna {
 				if (opcja == 2) render.Write("zbiornik płynu");
 				if (opcja == 3) render.Write("naciek");
 				if (opcja == 4) render.Write("zmiania lita");
-				bb = this.EmptyVal(LOZA_KOMENT_KEY);
 				
-				if (!bb) {
+				if (!this.EmptyVal(LOZA_KOMENT_KEY)) {
 					render.Write(", " + this.GetString(LOZA_KOMENT_KEY));
 				}
 			} else {
@@ -196,22 +194,19 @@ namespace Lormebex.JamaBrzuszna {
 					if (pogrubiala == 2) render.Write("odcinkowo");
 					// The thickness is added only when it is nonzero, e.g. "pogrubiała w całości,
 					// grubość: 4.5 mm".
-					bb = this.EmptyVal(GRUBOSC_KEY);
-					if (!bb) {
+					if (!this.EmptyVal(GRUBOSC_KEY)) {
 						render.Write(", grubość: " + this.GetDouble(GRUBOSC_KEY).ToString(AbstractDataModule.INV) + "\xA0mm");
 					}
 				}
 				// This is checked whatever the wall choice is, so text left in the character field
 				// is printed even for a normal-thickness wall.
-				bb = this.EmptyVal(CHARAKTER_POGR_KEY);
-				if (!bb) {
+				if (!this.EmptyVal(CHARAKTER_POGR_KEY)) {
 					render.Write(", charakter pogrubienia: " + this.GetString(CHARAKTER_POGR_KEY));
 				}
 				render.Write(". ");
 				// The surroundings sentence is written only when its checkbox is ticked. Here
 				// value 2 prints the fixed normal text and value 1 prints the free text.
-				bb = this.GetBool(OKOLICACHECK_KEY);
-				if (bb) {
+				if (this.GetBool(OKOLICACHECK_KEY)) {
 					render.Write("Okolica pęcherzyka żółciowego: ");
 					opcja = this.GetInt(OKOLICA_KEY);
 					if (opcja == 2) render.Write("prawidłowa");

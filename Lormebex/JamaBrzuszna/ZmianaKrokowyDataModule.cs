@@ -57,11 +57,9 @@ namespace Lormebex.JamaBrzuszna {
 		/// its unit.
 		/// </summary>
 		public override Render FillRender(Render render) {
-			bool c;
 			double wymiarZ;
 
-			c = this.EmptyVal(OPIS_KEY);
-			if(!c) {
+			if(!this.EmptyVal(OPIS_KEY)) {
 				render.Write("opis: " + this.GetString(OPIS_KEY) + ", ");
 			}
 
@@ -71,8 +69,7 @@ namespace Lormebex.JamaBrzuszna {
 			render.Write(this.GetDouble(WYM_Y_KEY).ToString(AbstractDataModule.INV) + "\xA0mm");
 			
 			wymiarZ = this.GetDouble(WYM_Z_KEY);
-			c = wymiarZ == 0;
-			if(!c) {
+			if(wymiarZ != 0) {
 				render.Write(" x " + wymiarZ.ToString(AbstractDataModule.INV) + "\xA0mm, ");
 				render.Write("objętość: " + this.GetString(OBJ_KEY) + "\u00A0cm³ ");
 			}

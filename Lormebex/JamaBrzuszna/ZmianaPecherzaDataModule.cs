@@ -67,8 +67,7 @@ namespace Lormebex.JamaBrzuszna
 		public override Render FillRender(Render render)
 		{
 			{
-				bool emptyKsztalt = EmptyVal(KSZTALT_KEY);
-				if( !emptyKsztalt ) {
+				if( !EmptyVal(KSZTALT_KEY) ) {
 					// The ", " separator is written only when a shape is present, so the text then
 					// starts directly at "wymiary".
 					render.Write("kształt " + GetString(KSZTALT_KEY) + ", ");
@@ -79,8 +78,7 @@ namespace Lormebex.JamaBrzuszna
 			render.Write(GetDouble(WYMIARY_Y_KEY).ToString(INV) + "\u00A0mm");
 			{
 				string loc = GetString(LOKALIZACJA_KEY);
-				bool empty_loc = Empty(loc);
-				if( !empty_loc ) {
+				if( !Empty(loc) ) {
 					render.Write(", lokalizacja " + loc);
 				}
 			}
@@ -91,8 +89,7 @@ namespace Lormebex.JamaBrzuszna
 			// line rather than appended after a comma.
 			render.NewLine();
 			{
-				bool emptyKomentarz = EmptyVal(KOMENTARZ_KEY);
-				if( !emptyKomentarz ) {
+				if( !EmptyVal(KOMENTARZ_KEY) ) {
 					render.Write(GetString(KOMENTARZ_KEY));
 					render.NewLine();
 				}

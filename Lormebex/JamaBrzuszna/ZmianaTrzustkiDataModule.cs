@@ -75,10 +75,9 @@ namespace Lormebex.JamaBrzuszna
 		public override Render FillRender(Render render)
 		{
 			{
-				bool emptyKsztalt = EmptyVal(KSZTALT_KEY);
 				// The trailing ", " is written only with the shape, so an empty shape leaves the
 				// text starting at "wymiary".
-				if( !emptyKsztalt ) {
+				if( !EmptyVal(KSZTALT_KEY) ) {
 					render.Write("kształt " + GetString(KSZTALT_KEY) + ", ");
 				}
 			}
@@ -87,8 +86,7 @@ namespace Lormebex.JamaBrzuszna
 			render.Write(GetDouble(WYMIARY_Y_KEY).ToString(INV) + "\u00A0mm");
 			{
 				string loc = GetString(LOKALIZACJA_KEY);
-				bool empty_loc = Empty(loc);
-				if( !empty_loc ) {
+				if( !Empty(loc) ) {
 					render.Write(", lokalizacja " + loc);
 				}
 			}
@@ -96,8 +94,7 @@ namespace Lormebex.JamaBrzuszna
 			int echogenicznosc = GetInt(ECHOGENICZNOSC_KEY);
 			render.Write(Strings.GetString(echogenicznosc, Strings.Jama.ECHOSTRUKTURA_ZMIANY_TRZUSTKI));
 			{
-				bool emptyKomentarz = EmptyVal(KOMENTARZ_KEY);
-				if( !emptyKomentarz ) {
+				if( !EmptyVal(KOMENTARZ_KEY) ) {
 					render.Write(", ");
 					render.Write(GetString(KOMENTARZ_KEY));
 				}

@@ -141,8 +141,7 @@ namespace Lormebex.JamaBrzuszna
 				}		
 				}
 			{
-				bool emptyLokalizacja = EmptyVal(LOKALIZACJA_KOMENT_KEY);
-				if( !emptyLokalizacja ) {
+				if( !EmptyVal(LOKALIZACJA_KOMENT_KEY) ) {
 					render.Write(", " + GetString(LOKALIZACJA_KOMENT_KEY));
 				}
 			}
