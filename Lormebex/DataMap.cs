@@ -37,13 +37,12 @@ namespace Lormebex
         /// A data-module type binds a list of records through the selector; the child is the
         /// entry's editor, or the selector's own editor when it is null.
         /// </summary>
-        public void Register(string key, Control selector, Type childDataType, Control childControl)
+        public void Register(string key, Control control, Type type, Control childControl)
         {
-            Type type = childDataType;
             if (type != typeof(string) && type != typeof(double) && type != typeof(int) && type != typeof(bool)
                 && type != typeof(RadioButton) && type != typeof(CheckBox) && !typeof(AbstractDataModule).IsAssignableFrom(type))
                 throw new ArgumentException("Nieobsługiwany typ: " + type, "type");
-            bindings.Add(new Binding { Key = key, Control = selector, Type = type, Child = childControl });
+            bindings.Add(new Binding { Key = key, Control = control, Type = type, Child = childControl });
         }
 
         public void Get()
