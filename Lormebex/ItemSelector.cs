@@ -17,7 +17,7 @@ namespace Lormebex
         private int currentItem = 1;
         private int maxItems = 1;
         private string selectorText = "";
-        private bool allowAddrRemove = true;
+        private bool allowAddRemove = true;
 
         public ItemSelector()
         {
@@ -60,10 +60,10 @@ namespace Lormebex
             set { selectorText = value ?? ""; RefreshCaption(); }
         }
 
-        public bool AllowAddrRemove
+        public bool AllowAddRemove
         {
-            get { return allowAddrRemove; }
-            set { allowAddrRemove = plusButton.Visible = minusButton.Visible = value; }
+            get { return allowAddRemove; }
+            set { allowAddRemove = plusButton.Visible = minusButton.Visible = value; }
         }
 
         public event EventHandler AfterMove;

@@ -121,7 +121,7 @@ namespace Lormebex.Ciaza.Ciaza11
             //
             // ZarodekSelector
             //
-            this.ZarodekSelector.AllowAddrRemove = true;
+            this.ZarodekSelector.AllowAddRemove = true;
             this.ZarodekSelector.Location = new Point(16, 8);
             this.ZarodekSelector.Name = "ZarodekSelector";
             this.ZarodekSelector.SelectorText = "Zarodek";

@@ -42,7 +42,7 @@ namespace Lormebex.Ciaza.Ciaza11
             //
             // Zarodek2Selector
             //
-            this.Zarodek2Selector.AllowAddrRemove = false;
+            this.Zarodek2Selector.AllowAddRemove = false;
             this.Zarodek2Selector.Location = new Point(16, 8);
             this.Zarodek2Selector.Name = "Zarodek2Selector";
             this.Zarodek2Selector.SelectorText = "Zarodek";

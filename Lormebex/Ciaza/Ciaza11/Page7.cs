@@ -1082,7 +1082,7 @@ namespace Lormebex.Ciaza.Ciaza11
             // 
             // ZarodekSelector
             // 
-            ZarodekSelector.AllowAddrRemove = false;
+            ZarodekSelector.AllowAddRemove = false;
             ZarodekSelector.ChildControl = null;
             ZarodekSelector.ChildDataType = null;
             ZarodekSelector.CurrentItem = 1;

@@ -22,7 +22,7 @@ namespace Lormebex.Ciaza.Ciaza11
             //
             // PrzeplywySelector
             //
-            this.PrzeplywySelector.AllowAddrRemove = true;
+            this.PrzeplywySelector.AllowAddRemove = true;
             this.PrzeplywySelector.Location = new Point(0, 0);
             this.PrzeplywySelector.Name = "PrzeplywySelector";
             this.PrzeplywySelector.SelectorText = "Płód";
