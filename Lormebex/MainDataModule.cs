@@ -91,7 +91,7 @@ namespace Lormebex
             render.Write("Pacjent: " + d.GetString(DaneOsoboweDataModule.NAZWISKO_KEY));
             if (d[DaneOsoboweDataModule.WIEK_KEY] != null)
                 render.Write(", data urodzenia: " + Convert.ToDateTime(d[DaneOsoboweDataModule.WIEK_KEY]).ToString("dd-MM-yyyy", INV));
-            string pesel = d.GetString(DaneOsoboweDataModule.PESEL_KEY_PLUS_PATALOGIE).Split(';')[0];
+            string pesel = d.GetString(DaneOsoboweDataModule.PESEL_KEY_PLUS_PATOLOGIE).Split(';')[0];
             if (!Empty(pesel))
                 render.Write(", PESEL: " + pesel);
             render.NewLine();

@@ -151,7 +151,7 @@ namespace Lormebex
             d[DaneOsoboweDataModule.NAZWISKO_KEY] = textBoxNazwisko.Text;
             d[DaneOsoboweDataModule.PLEC_KEY] = radioButtonKobieta.Checked ? "kobieta" : "mężczyzna";
             d[DaneOsoboweDataModule.WIEK_KEY] = dateTimePickerUrodzenia.Value.Date;
-            d[DaneOsoboweDataModule.PESEL_KEY_PLUS_PATALOGIE] = textBoxPesel.Text;
+            d[DaneOsoboweDataModule.PESEL_KEY_PLUS_PATOLOGIE] = textBoxPesel.Text;
 
             m.SetData();
 

@@ -19,7 +19,7 @@ namespace Lormebex.Common
         /// <summary>
         /// The PESEL, then further items after ';' (a fifth item "T" marks a smoker).
         /// </summary>
-        public static readonly string PESEL_KEY_PLUS_PATALOGIE = "pesel";
+        public static readonly string PESEL_KEY_PLUS_PATOLOGIE = "pesel";
 
         public DaneOsoboweDataModule()
         {
@@ -32,7 +32,7 @@ namespace Lormebex.Common
             this[NAZWISKO_KEY] = "";
             this[PLEC_KEY] = "";
             this[WIEK_KEY] = DateTime.Today;
-            this[PESEL_KEY_PLUS_PATALOGIE] = "";
+            this[PESEL_KEY_PLUS_PATOLOGIE] = "";
         }
     }
 }

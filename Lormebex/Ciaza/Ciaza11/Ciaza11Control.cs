@@ -206,7 +206,7 @@ namespace Lormebex.Ciaza.Ciaza11
             // The personal-data field is split on ';', and a 5th item equal to "T" marks the
             // patient as a smoker. Fewer than five items mean not a smoker.
             string[] opisy = Convert.ToString(((DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY])[
-                DaneOsoboweDataModule.PESEL_KEY_PLUS_PATALOGIE]).Split(';');
+                DaneOsoboweDataModule.PESEL_KEY_PLUS_PATOLOGIE]).Split(';');
             this.Page7.pappa1.checkBoxSmoker.Checked = opisy.Length > 4 && opisy[4] == "T";
             calcTrisomiaButton();
         }
