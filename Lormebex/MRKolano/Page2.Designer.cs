@@ -81,7 +81,7 @@ namespace Lormebex.MRKolano
             this.checkBoxCzProksObrzek = new CheckBox();
             this.checkBoxCzescProksymalna = new CheckBox();
             this.label1 = new Label();
-            this.radioButtonurazI = new RadioButton();
+            this.radioButtonUrazI = new RadioButton();
             this.radioButtonACLOK = new RadioButton();
             this.tabPage3 = new TabPage();
             this.groupBoxMCL = new GroupBox();
@@ -279,7 +279,7 @@ namespace Lormebex.MRKolano
             this.groupBoxACL.Controls.Add(this.radioButtonUrazIII);
             this.groupBoxACL.Controls.Add(this.radioButtonUrazII);
             this.groupBoxACL.Controls.Add(this.panel1);
-            this.groupBoxACL.Controls.Add(this.radioButtonurazI);
+            this.groupBoxACL.Controls.Add(this.radioButtonUrazI);
             this.groupBoxACL.Controls.Add(this.radioButtonACLOK);
             this.groupBoxACL.Location = new Point(6, 6);
             this.groupBoxACL.Name = "groupBoxACL";
@@ -1109,15 +1109,15 @@ namespace Lormebex.MRKolano
             this.label1.TabIndex = 3;
             this.label1.Text = "Komentarz:";
             // 
-            // radioButtonurazI
+            // radioButtonUrazI
             // 
-            this.radioButtonurazI.AutoSize = true;
-            this.radioButtonurazI.Location = new Point(19, 58);
-            this.radioButtonurazI.Name = "radioButtonurazI";
-            this.radioButtonurazI.Size = new Size(157, 17);
-            this.radioButtonurazI.TabIndex = 0;
-            this.radioButtonurazI.Text = "uraz I stopnia - naciągnięcie";
-            this.radioButtonurazI.UseVisualStyleBackColor = true;
+            this.radioButtonUrazI.AutoSize = true;
+            this.radioButtonUrazI.Location = new Point(19, 58);
+            this.radioButtonUrazI.Name = "radioButtonUrazI";
+            this.radioButtonUrazI.Size = new Size(157, 17);
+            this.radioButtonUrazI.TabIndex = 0;
+            this.radioButtonUrazI.Text = "uraz I stopnia - naciągnięcie";
+            this.radioButtonUrazI.UseVisualStyleBackColor = true;
             // 
             // radioButtonACLOK
             // 

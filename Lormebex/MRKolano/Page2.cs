@@ -20,7 +20,7 @@ namespace Lormebex.MRKolano
         /// </summary>
         public System.Windows.Forms.GroupBox groupBoxACL;
         private System.Windows.Forms.CheckBox checkBoxCzescProksymalna;
-        private System.Windows.Forms.RadioButton radioButtonurazI;
+        private System.Windows.Forms.RadioButton radioButtonUrazI;
         /// <summary>
         /// This is the default grade and the only ACL grade button with a handler. Radio buttons in
         /// one group box uncheck each other, so choosing grade I, II or III still reaches code

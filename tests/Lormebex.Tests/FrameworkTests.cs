@@ -29,14 +29,14 @@ namespace Lormebex.Tests
         {
             Page2 p = new Page2();
             AbstractDataModule data = new AbstractDataModule();
-            string[] radios = { "radioButtonACLOK", "radioButtonurazI", "radioButtonUrazII", "radioButtonUrazIII" };
+            string[] radios = { "radioButtonACLOK", "radioButtonUrazI", "radioButtonUrazII", "radioButtonUrazIII" };
             for (int i = 0; i < radios.Length; i++)
             {
                 MRKolanoTests.Find<RadioButton>(p, radios[i]).Checked = true;
                 Assert.Equal(i + 1, data.GetRadioData(p.groupBoxACL));
             }
             data.SetRadioData(2, p.groupBoxACL);
-            Assert.True(MRKolanoTests.Find<RadioButton>(p, "radioButtonurazI").Checked);
+            Assert.True(MRKolanoTests.Find<RadioButton>(p, "radioButtonUrazI").Checked);
             data.SetRadioData(0, p.groupBoxACL);
             Assert.Equal(0, data.GetRadioData(p.groupBoxACL));
         }
