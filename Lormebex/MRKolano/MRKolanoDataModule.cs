@@ -24,8 +24,8 @@ namespace Lormebex.MRKolano
         }
 
         public static readonly string BADANIE_KEY = "badanie";
-        public static readonly string WNIOSKI = "wnioskibad";	//Wnioski z badania (po polsku bo ³atwiej)
-        public static readonly string INNEMATERIALY = "innebad";	//Inne materia³y z badania (po polsku bo ³atwiej)
+        public static readonly string WNIOSKI = "wnioskibad";	//Wnioski z badania (po polsku bo łatwiej)
+        public static readonly string INNEMATERIALY = "innebad";	//Inne materiały z badania (po polsku bo łatwiej)
         public static readonly string LEKARZEKIER = "lekkier";
         public static readonly string LEKARZEKONS = "lekkons";
 
