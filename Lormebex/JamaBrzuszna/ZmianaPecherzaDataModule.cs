@@ -5,7 +5,7 @@ using Lormebex.Printing;
 namespace Lormebex.JamaBrzuszna
 {
 	/// <summary>
-	/// Holds one gallbladder lesion with the same keys and entry layout as the pancreas module. It
+	/// Holds one bladder lesion with the same keys and entry layout as the pancreas module. It
 	/// reuses the pancreas echostructure string table for its echogenicity text.
 	/// </summary>
 	public class ZmianaPecherzaDataModule : AbstractDataModule
