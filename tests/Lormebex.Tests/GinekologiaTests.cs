@@ -11,7 +11,7 @@ namespace Lormebex.Tests
         private const string Naglowek = "Narząd rodny\nPacjent: Jan Kowalski, data urodzenia: 17-05-1980, PESEL: 80051712345\nData badania: 14-03-2024\n";
 
         /// <summary>
-        /// The exam opened from the main window, dated as the worked example: exam 14-03-2024 10:00,
+        /// The exam opened from the main window, dated: exam 14-03-2024 10:00,
         /// last period 01-03-2024 08:00.
         /// </summary>
         private static GinekologiaControl Open(MainForm form)
@@ -46,7 +46,7 @@ namespace Lormebex.Tests
         }
 
         [Fact]
-        public void WorkedExamplePrintsTheWholeReport()
+        public void TheWholeReportPrintsWithTheUterineBodySize()
         {
             using (MainForm form = MainFormTests.Open("Narząd rodny"))
             {

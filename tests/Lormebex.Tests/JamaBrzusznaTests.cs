@@ -199,7 +199,7 @@ namespace Lormebex.Tests
         }
 
         [Fact]
-        public void SpleenAndRetroperitoneumPrintTheWorkedExamples()
+        public void SpleenAndRetroperitoneumPrintTheirFindings()
         {
             using (MainForm form = MainFormTests.Open("Jama brzuszna"))
             {

@@ -13,7 +13,7 @@ namespace Lormebex.Tests
     public class MRKolanoTests
     {
         /// <summary>
-        /// The knee exam opened from the main window, dated as the worked example.
+        /// The knee exam opened from the main window, dated 01-03-2024 09:30.
         /// </summary>
         private static MRKolanoModule Open(MainForm form)
         {
@@ -44,7 +44,7 @@ namespace Lormebex.Tests
         }
 
         [Fact]
-        public void WorkedExamplePrintsItsReport()
+        public void GradeIIWithProximalSwellingPrintsTheReport()
         {
             using (MainForm form = MainFormTests.Open("Kolano"))
             {
